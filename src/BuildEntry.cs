@@ -1,0 +1,13 @@
+using UnityEngine;
+
+using MiningVillage;
+using Assistant;
+using Builds;
+
+public class BuildEntry
+{
+    public BuildEntry()
+    {
+
+    }
+}

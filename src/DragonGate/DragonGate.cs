@@ -1,0 +1,5 @@
+//06-12 [DRAGON GATE PROCESS]
+namespace DragonGate
+{
+    public delegate void RefreshDisplayContentDelegate();
+}

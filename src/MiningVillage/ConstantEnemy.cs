@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace MiningVillage
+{
+    public class ConstantEnemy
+    {
+        public static int LIST_MAX = 10;
+
+    }//class
+}//namespace

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace MiningVillage
+{
+    public class ConstantMission
+    {
+
+    }//class
+}//namespace

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace MiningVillage
+{
+    internal class ConstantPlayer
+    {
+        public static string PLAYER_NAME = "PLAYER";
+
+    }//class
+}//namespace

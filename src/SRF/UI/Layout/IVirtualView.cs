@@ -1,0 +1,7 @@
+namespace SRF.UI.Layout
+{
+    public interface IVirtualView
+    {
+        void SetDataContext(object data);
+    }
+}

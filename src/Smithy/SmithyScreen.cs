@@ -1,0 +1,4 @@
+namespace Smithy
+{    
+    public delegate void RefreshDisplayContentDelegate();
+}
