@@ -35,7 +35,29 @@ public class AdvertiseApplication : MonoBehaviour {
         }
         AppLogger.getDefault().info("unity-script: IronSource.Agent.init");
         IronSource.Agent.setUserId(advertiserId);
+        IronSourceEvents.onRewardedVideoAdOpenedEvent += RewardedVideoAdOpenedEvent;
+        IronSourceEvents.onRewardedVideoAdClosedEvent += RewardedVideoAdClosedEvent;
+        IronSourceEvents.onRewardedVideoAvailabilityChangedEvent += RewardedVideoAvailabilityChangedEvent;
         IronSource.Agent.init(appRequestKey, IronSourceAdUnits.REWARDED_VIDEO, IronSourceAdUnits.INTERSTITIAL);
+    }
+
+    void OnDestroy() {
+        IronSourceEvents.onRewardedVideoAdOpenedEvent -= RewardedVideoAdOpenedEvent;
+        IronSourceEvents.onRewardedVideoAdClosedEvent -= RewardedVideoAdClosedEvent;
+        IronSourceEvents.onRewardedVideoAvailabilityChangedEvent -= RewardedVideoAvailabilityChangedEvent;
+    }
+
+    // The SDK's rewarded-video events are forwarded to AdvertiseBus under their ADVERTISE_REWARD_STATE name.
+    void RewardedVideoAdOpenedEvent() {
+        Advertise.AdvertiseBus.OnAdvertiseRewardedVideo(ADVERTISE_REWARD_STATE.VIDEO_AD_OPEN.ToString());
+    }
+
+    void RewardedVideoAdClosedEvent() {
+        Advertise.AdvertiseBus.OnAdvertiseRewardedVideo(ADVERTISE_REWARD_STATE.VIDEO_AD_CLOSED.ToString());
+    }
+
+    void RewardedVideoAvailabilityChangedEvent(bool available) {
+        Advertise.AdvertiseBus.OnAdvertiseRewardVideoAvailable(available);
     }
 
     void OnApplicationPause(bool isPaused) {

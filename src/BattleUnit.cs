@@ -14,7 +14,7 @@ public class BattleUnit : MonoBehaviour
     protected UnitObjectCanvas mUnitObjectCanvasScript;
 
     protected GameObject mTargetBattleObject;
-    protected BattleObject mTargetBattleObjectScript;
+    protected Battle.BattleObject mTargetBattleObjectScript;
 
     protected string mUnitUuid = string.Empty;
     public bool isHasOpend()

@@ -2,7 +2,6 @@ using UnityEngine;
 
 using MiningVillage;
 using Assistant;
-using Builds;
 
 public class BuildEntry
 {

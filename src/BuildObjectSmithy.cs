@@ -94,7 +94,7 @@ public class BuildObjectSmithy : MonoBehaviour {
 
         // Only sub-type 0 is answered, and the focus point is mFocusObject rather than this
         // object.
-        if( MiningVillage.FOCUS_TYPE.SMITHY == entry.FocusType && entry.FocusSubType == 0 ) {
+        if( FOCUS_TYPE.SMITHY == entry.FocusType && entry.FocusSubType == 0 ) {
 
           entry.FocusTransform = mFocusObject.transform;
         }
@@ -117,9 +117,9 @@ public class BuildObjectSmithy : MonoBehaviour {
 
         MiningVillage.SoundBus.OnPlayMusic( HOME_MUSIC_TYPE.HOME_DIALOG );
 
-        ObjectManager.Instance.ListEventFocusEntry.FocusingEntry( MiningVillage.FOCUS_TYPE.SMITHY, 0 );
+        ObjectManager.Instance.ListEventFocusEntry.FocusingEntry( FOCUS_TYPE.SMITHY, 0 );
 
-        UIHome.UIHomeBus.OnShowHomePanel( UIHome.HOME_PANEL_CONTROLLER.HIDE );        
+        UIHome.UIHomeBus.OnShowHomePanel( HOME_PANEL_CONTROLLER.HIDE );        
         MiningVillage.ObjectBus.OnObjectShakeCam();
 
         // The building starts moving one second after the shake request.
@@ -142,7 +142,7 @@ public class BuildObjectSmithy : MonoBehaviour {
     private void EventDoneForOpenOfSmithy(){
 
         MiningVillage.SoundBus.OnPlayMusic( HOME_MUSIC_TYPE.HOME_BACKGROUND );
-        UIHome.UIHomeBus.OnShowHomePanel( UIHome.HOME_PANEL_CONTROLLER.SMITHY );
+        UIHome.UIHomeBus.OnShowHomePanel( HOME_PANEL_CONTROLLER.SMITHY );
 
         // find new item
         PlayerEntry player = PlayerManager.Instance.findPlayerEntry();

@@ -25,9 +25,9 @@ public class BuildObjectWareHouse : MonoBehaviour
 
     /// <summary>
     /// Checked by the resource-increase handler, which plays the spread animation only while this
-    /// stays DEFAULT.
+    /// stays BUILD_WARE_HOUSE.
     /// </summary>
-    private BUILD_TYPE mObjectType = BUILD_TYPE.DEFAULT;
+    private BUILD_TYPE mObjectType = BUILD_TYPE.BUILD_WARE_HOUSE;
     private PlayerManager mPlayerManager;
 
     #region ::Event CallBack/Implementation
@@ -134,11 +134,11 @@ public class BuildObjectWareHouse : MonoBehaviour
 
     #region ::WarehouseBus
     /// <summary>
-    /// Any resource increase replays the spread animation while the object type is DEFAULT.
+    /// Any resource increase replays the spread animation while the object type is BUILD_WARE_HOUSE.
     /// </summary>
     private void onResponseForIncreageResourceCallBack(WareHouseEntry entry)
     {
-        if (this.mObjectType == BUILD_TYPE.DEFAULT)
+        if (this.mObjectType == BUILD_TYPE.BUILD_WARE_HOUSE)
         {
             StartCoroutine(UnityUtils.CoroutineItweenSpread(
                 mObjectSpread, 0.05f));

@@ -4,7 +4,6 @@ using UnityEngine;
 
 using MiningVillage;
 using Assistant;
-using Builds;
 
 public class DragonGateEntry
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using MiningVillage;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

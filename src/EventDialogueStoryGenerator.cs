@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using static MiningVillage;
+using MiningVillage;
 
 public class EventDialogueStoryGenerator
 {

@@ -123,6 +123,7 @@ internal enum PROFILE_TYPE
     CANDIDATE = 26,
 }
 
+namespace MiningVillage {
 /// <summary>
 /// OWNNER takes 0, and the twenty-five other characters follow at 1 to 25.
 /// </summary>
@@ -154,6 +155,7 @@ internal enum WORKER_TYPE
     AIRLINE_CEO = 23,
     JUDGE = 24,
     CANDIDATE = 25,
+}
 }
 
 public enum WORKER_WAY_DIRECT

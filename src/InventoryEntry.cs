@@ -1,5 +1,4 @@
 using Player;
-using Inventory;
 using System;
 using UnityEngine;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using UnityEngine;
 using MiningVillage;
 using System;
 using UIHome;
-using Mining;
 using Mine;
 
 /// <summary>

@@ -147,6 +147,7 @@ public class MineEntry
         notifyDataChanged();
 
         Mine.MineBus.OnResponseForUpdateResultOfPick(this);
+        Mine.MineBus.OnResponseForUpdateResultOfMine(this);
         MissionBus.OnResponseForUpdateResultOfMission(MISSION_TYPE.MINE);
         return this;
     }

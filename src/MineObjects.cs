@@ -78,9 +78,9 @@ public class MineObjects : MonoBehaviour{
     
     IEnumerator CoroutineEventPreForOpenOfMine(){
 
-        ObjectManager.Instance.ListEventFocusEntry.FocusingEntry( MiningVillage.FOCUS_TYPE.MINE, 0 );
+        ObjectManager.Instance.ListEventFocusEntry.FocusingEntry( FOCUS_TYPE.MINE, 0 );
 
-       UIHome.UIHomeBus.OnShowHomePanel( UIHome.HOME_PANEL_CONTROLLER.HIDE );      
+       UIHome.UIHomeBus.OnShowHomePanel( HOME_PANEL_CONTROLLER.HIDE );      
 
         // The coroutine ends after this short wait; no step follows it.
         yield return new WaitForSeconds( 0.1f );
@@ -93,11 +93,11 @@ public class MineObjects : MonoBehaviour{
     
     private void EventDoneForOpenOfMineAtMine(){
 
-        ObjectManager.Instance.ListEventFocusEntry.FocusingEntry( MiningVillage.FOCUS_TYPE.MINE, 0 );
+        ObjectManager.Instance.ListEventFocusEntry.FocusingEntry( FOCUS_TYPE.MINE, 0 );
 
         MiningVillage.EventBus.OnRequestEventForHighlight( MiningVillage.HIGHLIGHT_TYPE.MINE );
         
-        UIHome.UIHomeBus.OnShowHomePanel( UIHome.HOME_PANEL_CONTROLLER.MINE );
+        UIHome.UIHomeBus.OnShowHomePanel( HOME_PANEL_CONTROLLER.MINE );
         
     }
 

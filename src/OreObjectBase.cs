@@ -68,7 +68,7 @@ public class OreObjectBase : MonoBehaviour{
             return;
         }     
 
-        if( MiningVillage.FOCUS_TYPE.ORE == entry.FocusType ) {
+        if( FOCUS_TYPE.ORE == entry.FocusType ) {
           
           // Every ore receives the same entry, and only the one whose index matches writes its
           // transform.

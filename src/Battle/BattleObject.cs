@@ -1,6 +1,5 @@
 using MiningVillage;
 using System.Collections;
-using UnitEntry;
 using UnityEngine;
 
 namespace Battle
@@ -57,7 +56,7 @@ namespace Battle
             mTargetBattleObjectScript = script;
         }
 
-        private void ItemBus_OnResponseForUpdateResultOfItem(Item.ItemEntry itemEntry)
+        private void ItemBus_OnResponseForUpdateResultOfItem(ItemEntry itemEntry)
         {
             if (null == itemEntry)
             {
@@ -124,7 +123,7 @@ namespace Battle
             updateHealthProgress();
         }
 
-        public void InitObject(UNIT_IDENTIFY_TYPE unitIdentityType, UnitEntry.UnitEntry unitEntry)
+        public void InitObject(UNIT_IDENTIFY_TYPE unitIdentityType, UnitEntry unitEntry)
         {
             if (null == unitEntry)
             {

@@ -2,7 +2,6 @@ using MiningVillage;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnitEntry;
 
 namespace Battle
 {
@@ -10,7 +9,7 @@ namespace Battle
     {
 
         // Event
-        private void BattleBus_OnResponseGrowup(UnitEntry.UnitEntry unitEntry)
+        private void BattleBus_OnResponseGrowup(UnitEntry unitEntry)
         {
             // チェック処理中にAnimationHadLossTarget が来ることがあるので、enableをfalseにしておく
             isCheckAllAlive = false;
@@ -92,8 +91,8 @@ namespace Battle
             if ((null != mBattleEntry) && (true == mBattleEntry.apiCheckGenerateAllyBattle()))
             {
                 bool isBattle = false;
-                List<UnitEntry.UnitEntry> allyEntries = mBattleEntry.ListAllyEntry.UnitEntries;
-                foreach (UnitEntry.UnitEntry unitEntry in allyEntries)
+                List<UnitEntry> allyEntries = mBattleEntry.ListAllyEntry.UnitEntries;
+                foreach (UnitEntry unitEntry in allyEntries)
                 {
                     if (true == unitEntry.hasOpend)
                     {
@@ -113,7 +112,7 @@ namespace Battle
             }
         }
 
-        private void AppendObject(UnitEntry.UnitEntry unitEntry)
+        private void AppendObject(UnitEntry unitEntry)
         {
             StartCoroutine(CoroutineCreate(unitEntry));
         }

@@ -1,7 +1,6 @@
 using Battle;
 using MiningVillage;
 using System.Collections;
-using UnitEntry;
 using UnityEngine;
 
 namespace Battle
@@ -26,7 +25,7 @@ namespace Battle
             }
             StartCoroutine(CoroutineFindTarget(requestUuid));
         }
-        protected void BattleBus_OnResponseEnableUnit(UNIT_IDENTIFY_TYPE unitIdentify, UnitEntry.UnitEntry unitEntry)
+        protected void BattleBus_OnResponseEnableUnit(UNIT_IDENTIFY_TYPE unitIdentify, UnitEntry unitEntry)
         {
             if (mUnitIdentityType != unitIdentify)
             {
@@ -43,7 +42,7 @@ namespace Battle
             StartCoroutine(CoroutineCreate(unitEntry));
         }
         // オブジェクトの作成処理を行う
-        protected IEnumerator CoroutineCreate(UnitEntry.UnitEntry unitEntry)
+        protected IEnumerator CoroutineCreate(UnitEntry unitEntry)
         {
             // wait till setting　
             yield return new WaitForSeconds(0.01f);
@@ -61,18 +60,18 @@ namespace Battle
             }
         }
 
-        private void CreateObject(UnitEntry.UnitEntry unitEntry)
+        private void CreateObject(UnitEntry unitEntry)
         {
             GameObject newObject = UnityUtils.CreateObject(unitEntry.prefabPath, gameObject);
             SetObject(unitEntry, newObject);
         }
 
-        private void ReloadObject(UnitEntry.UnitEntry unitEntry, GameObject unitObject)
+        private void ReloadObject(UnitEntry unitEntry, GameObject unitObject)
         {
             SetObject(unitEntry, unitObject);
         }
 
-        private void SetObject(UnitEntry.UnitEntry unitEntry, GameObject unitObject)
+        private void SetObject(UnitEntry unitEntry, GameObject unitObject)
         {
             if (null == unitEntry)
             {

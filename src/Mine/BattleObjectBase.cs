@@ -19,7 +19,7 @@ namespace Mine
         private PlayerManager mPlayerManager;
 
         // event
-        private void MineBus_OnResponseForUpdateResultOfPick(MineEntry.MineEntry mineEntry)
+        private void MineBus_OnResponseForUpdateResultOfPick(MineEntry mineEntry)
         {
             if (null == mineEntry)
             {
@@ -75,7 +75,7 @@ namespace Mine
             }
         }
 
-        private void EventBus_OnRequestEventDoneForOpen(EventEntry.EventEntry eventEntry)
+        private void EventBus_OnRequestEventDoneForOpen(EventEntry eventEntry)
         {
             if (null == eventEntry)
             {
@@ -247,7 +247,7 @@ namespace Mine
 
         private void CheckingEventOfActive()
         {
-            EventEntry.EventEntry eventOpenEntry =
+            EventEntry eventOpenEntry =
                 PlayerManager.Instance.ListEventEntry.findEventOpenEntryByOpenSubTrigger(EVENT_SUB_TRIGGER.BATTLE.ToString());
             if (null == eventOpenEntry)
             {

@@ -6,7 +6,6 @@
  * nothing. A handler that throws stops the handlers after it, and the exception goes back to the
  * caller.
  */
-using Common;
 
 namespace Player
 {

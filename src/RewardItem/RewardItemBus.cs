@@ -3,7 +3,6 @@
  * method. None of these raisers checks for subscribers, so each event needs at least one handler
  * attached before it is raised, or the call throws NullReferenceException.
  */
-using Common;
 
 namespace RewardItem
 {

@@ -3,7 +3,6 @@
  * switch by an integer. None of the raisers checks for subscribers, so each one throws
  * NullReferenceException if raised before a handler is attached.
  */
-using Common;
 
 namespace UIHome
 {

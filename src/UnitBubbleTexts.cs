@@ -1,0 +1,39 @@
+/*
+ * Shows a unit's value changes (damage taken) as text bubbles that rise above it. Each bubble is a
+ * ConstantPrefab.BUBBLE_TEXT under this object, shown through its BubbleNotification, which writes
+ * the signed amount, moves up and hides itself; a hidden bubble is reused for the next text.
+ */
+using MiningVillage;
+using UnityEngine;
+
+public class UnitBubbleTexts : MonoBehaviour
+{
+    private static readonly Vector3 BUBBLE_START_POSITION = Vector3.zero;
+    private static readonly Vector3 BUBBLE_END_POSITION = new Vector3(0f, 50f, 0f);
+
+    public void insertBubbleText(SOURCE_CHANGE_STATE state, float amount)
+    {
+        GameObject bubble = UnityUtils.FindObjectAtDisable(gameObject);
+        if (null == bubble)
+        {
+            bubble = UnityUtils.CreateObject(ConstantPrefab.BUBBLE_TEXT, gameObject);
+        }
+        if (null == bubble)
+        {
+            AppLogger.getDefault().error("UnitBubbleTexts insertBubbleText failed create bubble");
+            return;
+        }
+
+        BubbleNotification bubbleScript = bubble.GetComponent<BubbleNotification>();
+        if (null == bubbleScript)
+        {
+            AppLogger.getDefault().error("UnitBubbleTexts insertBubbleText failed get script");
+            return;
+        }
+
+        bubble.SetActive(true);
+        bubble.transform.localScale = UnityUtils.ONE_SCALE;
+        bubbleScript.RefreshObject(state, GameUtils.transResourceToString(amount), BUBBLE_NOTIFICATION_TYPE.HEALTH,
+            BUBBLE_START_POSITION, BUBBLE_END_POSITION);
+    }
+}
