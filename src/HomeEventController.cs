@@ -1,9 +1,10 @@
 /*
  * Turns the event requests of the home scene into their outcome. An opening or story request finds
- * its EventEntry and raises the matching done event with it. A worker or sub-market request finds
- * its EventEntry and starts its dialogue; DialogueManager raises the worker or sub-market done event
- * itself when that dialogue ends.
+ * its EventEntry and raises the matching done event with it (a story's one frame later). A worker
+ * or sub-market request finds its EventEntry and starts its dialogue; DialogueManager raises the
+ * worker or sub-market done event itself when that dialogue ends.
  */
+using System.Collections;
 using UnityEngine;
 using MiningVillage;
 
@@ -48,6 +49,17 @@ public class HomeEventController : MonoBehaviour
             return;
         }
 
+        StartCoroutine(CoroutineEventDoneForStory(eventEntry));
+    }
+
+    /// <summary>
+    /// UnitObjects raises the story request from its pre-story handler, and the caller of that
+    /// handler hides the home panel afterwards; the done event waits one frame so that the panel
+    /// it shows comes after that hide.
+    /// </summary>
+    private IEnumerator CoroutineEventDoneForStory(EventEntry eventEntry)
+    {
+        yield return null;
         EventBus.OnRequestEventDoneForStory(eventEntry);
     }
 

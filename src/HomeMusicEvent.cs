@@ -48,7 +48,7 @@ public class HomeMusicEvent : BaseSound
     
     void OnEnable()
     {
-        emValue = PlayerPrefs.GetFloat(PreferenceCache.PREFERENCE_KEY_AUDIO, emValue);
+        emValue = PlayerPrefs.GetFloat(PreferenceCache.PREFERENCE_KEY_MUSIC, emValue);
     }
 
     private void OnPlayMusicCallBack(HOME_MUSIC_TYPE homeMusicType)
@@ -67,7 +67,7 @@ public class HomeMusicEvent : BaseSound
         {
             emValue = value;
             mAudioSource.volume = emValue;
-            PlayerPrefs.SetFloat(PreferenceCache.PREFERENCE_KEY_AUDIO, emValue);
+            PlayerPrefs.SetFloat(PreferenceCache.PREFERENCE_KEY_MUSIC, emValue);
             Debug.Log("OnAdjustSoundCallback > emValue : " + emValue);
         }
     }

@@ -87,6 +87,7 @@ public class MerchantEntry
 		}
 		
 		float resource = GameUtils.generateRandomResource ();
+		playerEntry.apiInCreageSourceValue (resource);
 		PresentEntry presentEntry = new PresentEntry (hasCritical, resource, material);
 
 		playerEntry.notifyDataChanged();

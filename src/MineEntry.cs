@@ -178,8 +178,8 @@ public class MineEntry
         if (expNeed <= exp)
         {
             this.exp = 0;
-            this.expNeed = getExpNeed();
             level += 1;
+            this.expNeed = getExpNeed();
             lvUp = true;
         }
 

@@ -299,7 +299,7 @@ public class UnitEntry
     /// <returns>The attack cost.</returns>
     public int apiAttackCost()
     {
-        return (int)(this.attackCost * (this.attackLevel -1) + this.attackCost);
+        return (int)(this.attackCostIncrease * (this.attackLevel -1) + this.attackCost);
     }
     /// <summary>
     /// 공격력 최대 비용.

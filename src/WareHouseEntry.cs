@@ -172,6 +172,7 @@ public class WareHouseEntry
         PlayerEntry playerEntry = PlayerManager.Instance.findPlayerEntry();
         playerEntry.apiInCreageSourceValue(stackedResource);
         stackedResource = 0;
+        notifyDataChanged();
         Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.WHERE_HOUSE, SOURCE_CHANGE_STATE.INCREAGE, tempStackedResource);
         WareHouse.WareHouseBus.OnResponseForUpgradeWareHouse(this);
         return (tempStackedResource);

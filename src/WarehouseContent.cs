@@ -155,8 +155,6 @@ public class WarehouseContent : MonoBehaviour {
 		}
 
 		float resourceValue = wareHouseEntry.apiGetStackedResourceAndClear();
-		PlayerEntry playerEntry = playerManager.findPlayerEntry();
-		playerEntry.apiInCreageSourceValue(resourceValue);
 
 		DisplayContent(wareHouseEntry);
 

@@ -761,7 +761,7 @@ public class WorkerObject : MonoBehaviour
         mWorkerEntry = GetWorkerEntry();
         if (null != mWorkerEntry && null != mWareHouseEntry )
         {
-            mWareHouseEntry.apiIncreageStackedResourceCount(mWorkerEntry.apiGetPickAndItemEffect());
+            mWareHouseEntry.apiIncreageStackedResourceCount(mWorkerEntry.apiGetAmountAndItemEffect());
         }
 
         // 세금징수 포인트 증가

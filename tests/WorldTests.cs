@@ -1,19 +1,31 @@
-using System;
+/*
+ * The world jobs of the Home scene: tapping and upgrading the mine, the seven panel hotkeys, the
+ * boosters, the bubbles that show a gain, and the camera's focus and shake. WorldSteps holds the
+ * steps that bring a game to the state a job starts from, through the game's own taps and APIs.
+ */
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
-public class WorldTests
+public static class WorldSteps
 {
-    private readonly ITestOutputHelper output;
-    public WorldTests(ITestOutputHelper output) { this.output = output; }
-    static MineEntry Mine { get { return Game.Manager.findMineEntry(); } }
-    static readonly int[] UnlockLevels = { 3, 13, 21, 31, 43, 57, 73 };
-    static void OpenTo(int pickLevel)
+    private static readonly int[] UnlockLevels = { 3, 13, 21, 31, 43, 57, 73 };
+
+    public static MineEntry Mine { get { return Game.Manager.findMineEntry(); } }
+
+    /// <summary>Opens the mine by its tap and lets its opening run to the end.</summary>
+    public static void ActivateMine()
     {
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
-        Game.Wait(5);
+        Game.Wait(5f);
+    }
+
+    /// <summary>Opens the mine, then raises its pick level one paid upgrade at a time, letting each unlock run.</summary>
+    public static void OpenTo(int pickLevel)
+    {
+        ActivateMine();
         while (Mine.PickLevel < pickLevel)
         {
             Game.Player.apiInCreageSourceValue(Mine.PickCost);
@@ -21,33 +33,283 @@ public class WorldTests
             Game.Wait(UnlockLevels.Contains(Mine.PickLevel) ? 3f : 0.05f);
         }
     }
-    static WorkerContent Card(string type) { return UnityEngine.Object.FindObjectsOfType<WorkerContent>().First(c => c.ContentType == type); }
-    static void OpenWorker(string type)
+
+    /// <summary>Spends all of the player's zircon, so that a test starts from none.</summary>
+    public static void SpendAllZircon()
+    {
+        Game.Player.apiDeCreageSourceValue(Game.Player.TotalSourceCount);
+    }
+
+    public static T Field<T>(object owner, string name)
+    {
+        for (System.Type type = owner.GetType(); type != null; type = type.BaseType)
+        {
+            FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (field != null)
+                return (T)field.GetValue(owner);
+        }
+        throw new System.MissingFieldException(owner.GetType().Name, name);
+    }
+
+    public static string Text(object owner, string name)
+    {
+        return Field<UnityEngine.UI.Text>(owner, name).text;
+    }
+
+    public static List<T> All<T>() where T : Object
+    {
+        return Object.FindObjectsOfType<T>().ToList();
+    }
+
+    public static void ShowManPower()
     {
         Game.Tap(Game.Get<ManPowerHotkey>().OnClickHotkey);
         Game.Wait(0.3f);
-        Game.Tap(Card(type).OnClickActive);
+    }
+
+    public static WorkerContent WorkerCard(string workerType)
+    {
+        return All<WorkerContent>().First(card => card.ContentType == workerType);
+    }
+
+    /// <summary>Runs the open dialogue that is showing to its end, one tap a sentence.</summary>
+    public static void TapThroughDialogue()
+    {
         DialogueManager dialogue = Game.Get<DialogueManager>();
         for (int i = 0; i < 50 && dialogue.animator.GetBool("isOpen"); i++)
             Game.Tap(dialogue.OnClickDisplayNextSentence);
         Game.Wait(0.5f);
     }
 
+    /// <summary>Opens a worker from its card in the man-power panel, through its dialogue.</summary>
+    public static void OpenWorker(string workerType)
+    {
+        ShowManPower();
+        Game.Tap(WorkerCard(workerType).OnClickActive);
+        TapThroughDialogue();
+    }
+
+    /// <summary>Pays for the worker's zircon upgrades until it reaches that level.</summary>
+    public static void RaiseWorker(string workerType, int level)
+    {
+        ManPowerEntry manPower = Game.Manager.ManPowerEntry;
+        WorkerEntry worker = manPower.apiFindWorkerByType(workerType);
+        while (worker.Level < level)
+        {
+            Game.Player.apiInCreageSourceValue(worker.costNeed);
+            manPower.apiEnableUpgradeWorkerByType(workerType);
+            manPower.apiUpgradeWorkerByType(workerType);
+        }
+    }
+}
+
+public class WorldTests
+{
+    private static MineEntry Mine { get { return WorldSteps.Mine; } }
+
     [Fact]
-    public void Explore()
+    public void MineTapPaysOnlyOnceOpenAndItsLevelShowsOnTheMine()
     {
         Game.Start();
-        OpenTo(31);
-        string t = WORKER_TYPE.HOTOG_CEO.ToString();
-        OpenWorker(t);
-        var w = Game.Manager.apiFindWorkerByType(t);
-        output.WriteLine(w.ToString() + " amount " + w.Amount + " objs " + UnityEngine.Object.FindObjectsOfType<WorkerObject>().Length);
-        var wh = Game.Manager.WareHouseEntry;
-        float last = wh.StackedResource;
-        for (int i = 0; i < 1200; i++) { Game.Wait(0.5f); if (wh.StackedResource != last) { output.WriteLine("t=" + (i*0.5f) + " stack " + wh.StackedResource + " mine exp " + Mine.Exp + " zircon " + Game.Player.TotalSourceCount); last = wh.StackedResource; } }
-        var wo = Game.Get<WorkerObject>();
-        output.WriteLine("pos " + wo.transform.position);
-        string log = Game.Log.ToString();
-        output.WriteLine(string.Join("\n", log.Split('\n').Where(l => l.Contains("rror") || l.Contains("xception")).Take(30)));
+        MineObjectCanvas canvas = Game.Get<MineObjectCanvas>();
+        Game.Tap(canvas.OnClickPickMine);
+        Assert.Equal(0f, Game.Player.TotalSourceCount);
+
+        WorldSteps.ActivateMine();
+        for (int i = 0; i < 15; i++)
+            Game.Tap(canvas.OnClickPickMine);
+
+        Assert.Equal(15f * Mine.PickAmount, Game.Player.TotalSourceCount);
+        // 10 picks of 1 fill level 1; level 2 needs 20.5, so the last 5 picks show 24 %.
+        Assert.Equal("2M", WorldSteps.Text(canvas, "mMineLevelValueText"));
+        Assert.Equal("24%", WorldSteps.Text(canvas, "mMineLevelPercentText"));
+    }
+
+    [Fact]
+    public void MineUpgradeRaisesThePickLevelOnlyWhenPaid()
+    {
+        Game.Start();
+        WorldSteps.ActivateMine();
+        Game.Tap(Game.Get<MineHotkey>().OnClickHotkey);
+        Game.Wait(0.3f);
+        MineContent card = Game.Get<MineContent>();
+
+        Game.Tap(card.OnClickUpgrade);
+        Assert.Equal(1, Mine.PickLevel);
+
+        float cost = Mine.PickCost;
+        Game.Player.apiInCreageSourceValue(cost);
+        Game.Tap(card.OnClickUpgrade);
+        Assert.Equal(2, Mine.PickLevel);
+        Assert.Equal(0f, Game.Player.TotalSourceCount);
+        Assert.EndsWith(" 2", WorldSteps.Text(card, "mLevelTitleText"));
+
+        Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
+        Assert.True(Game.Player.TotalSourceCount > 1f);
+    }
+
+    /// <summary>The seven panel hotkeys, each with its tap and the panel that it shows.</summary>
+    private static List<(Hotkey hotkey, System.Action tap, GameObject panel)> Hotkeys()
+    {
+        HomePanelController panels = Game.Get<HomePanelController>();
+        MineHotkey mine = Game.Get<MineHotkey>();
+        ManPowerHotkey manPower = Game.Get<ManPowerHotkey>();
+        MarketHotkey market = Game.Get<MarketHotkey>();
+        MerchantHotkey merchant = Game.Get<MerchantHotkey>();
+        SmithyHotkey smithy = Game.Get<SmithyHotkey>();
+        UnitHotkey unit = Game.Get<UnitHotkey>();
+        WareHouseHotkey wareHouse = Game.Get<WareHouseHotkey>();
+        return new List<(Hotkey, System.Action, GameObject)>
+        {
+            (mine, mine.OnClickHotkey, panels.minePanel),
+            (manPower, manPower.OnClickHotkey, panels.manPowerPanel),
+            (market, market.OnClickHotkey, panels.marketPanel),
+            (merchant, merchant.OnClickHotkey, panels.merchantPanel),
+            (smithy, smithy.OnClickHotkey, panels.smithyPanel),
+            (unit, unit.OnClickHotkey, panels.unitPanel),
+            (wareHouse, wareHouse.OnClickHotkey, panels.warehousePanel),
+        };
+    }
+
+    private static List<string> Locked()
+    {
+        return Hotkeys().Where(h => h.hotkey.mHotkeyDisable.activeSelf).Select(h => h.hotkey.GetType().Name).ToList();
+    }
+
+    [Fact]
+    public void HotkeysStayLockedUntilTheirBuildingOpens()
+    {
+        Game.Start();
+        Assert.Equal(7, Locked().Count);
+
+        WorldSteps.OpenTo(21);
+        Assert.Equal(new[] { "MarketHotkey", "SmithyHotkey", "UnitHotkey", "WareHouseHotkey" }, Locked());
+
+        WorldSteps.OpenTo(73);
+        Assert.Empty(Locked());
+    }
+
+    [Fact]
+    public void EachHotkeyShowsItsPanelAndCloseHidesIt()
+    {
+        Game.Start();
+        WorldSteps.OpenTo(73);
+        var hotkeys = Hotkeys();
+        List<GameObject> panels = hotkeys.Select(h => h.panel).ToList();
+        foreach (var h in hotkeys)
+        {
+            Game.Tap(h.tap);
+            Assert.Equal(new[] { h.panel }, panels.Where(panel => panel.activeSelf));
+
+            Game.Tap(h.hotkey.OnClickHotkeyClose);
+            Assert.DoesNotContain(panels, panel => panel.activeSelf);
+        }
+    }
+
+    [Fact]
+    public void BoosterMiningSpendsAnItemAndPicksUntilItEnds()
+    {
+        Game.Start();
+        WorldSteps.OpenTo(13);
+        WorldSteps.SpendAllZircon();
+        RewardItemEntry items = Game.Player.RewardItemEntry;
+        Game.Player.apiDecreageRewardItem(items.Count);
+        BoosterMineHotkey booster = Game.Get<BoosterMineHotkey>();
+        Game.Tap(booster.OnClickHotkey);
+        Game.Wait(2f);
+        Assert.False(items.EnableBoostMining);
+        Assert.Equal(0f, Game.Player.TotalSourceCount);
+
+        Game.Player.apiIncreageRewardItem(1);
+        Game.Tap(booster.OnClickHotkey);
+        Game.Wait(2f);
+        Assert.Equal(0, items.Count);
+        Assert.True(items.EnableBoostMining);
+        Assert.True(Game.Player.TotalSourceCount > 0f);
+
+        Game.Wait(180f);
+        Assert.False(items.EnableBoostMining);
+        float afterBoost = Game.Player.TotalSourceCount;
+        Game.Wait(3f);
+        Assert.Equal(afterBoost, Game.Player.TotalSourceCount);
+    }
+
+    [Fact]
+    public void BoosterWorkerSpeedsTheWorkersUntilItEnds()
+    {
+        Game.Start();
+        WorldSteps.OpenTo(21);
+        WorldSteps.OpenWorker("HOTOG_CEO");
+        UnityEngine.AI.NavMeshAgent agent = Game.Get<WorkerObject>().GetComponent<UnityEngine.AI.NavMeshAgent>();
+        float speed = agent.speed;
+        RewardItemEntry items = Game.Player.RewardItemEntry;
+        int count = items.Count;
+
+        Game.Tap(Game.Get<BoosterWorkerHotkey>().OnClickHotkey);
+        Game.Wait(2f);
+        Assert.Equal(count - 1, items.Count);
+        Assert.True(agent.speed > speed);
+
+        Game.Wait(180f);
+        Assert.False(items.EnableBoostWorker);
+        Assert.Equal(speed, agent.speed);
+    }
+
+    [Fact]
+    public void AMineLevelUpShowsItsJewelryGainInABubble()
+    {
+        Game.Start();
+        WorldSteps.ActivateMine();
+        int jewelry = Game.Player.JewelryEntry.Count;
+        for (int i = 0; i < 10; i++)
+            Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
+
+        BubbleNotification bubble = null;
+        for (int i = 0; i < 100 && bubble == null; i++)
+        {
+            Game.Wait(0.1f);
+            bubble = WorldSteps.All<BubbleNotification>().FirstOrDefault(b => b.gameObject.activeInHierarchy);
+        }
+        Assert.NotNull(bubble);
+        int gain = Game.Player.JewelryEntry.Count - jewelry;
+        Assert.True(gain > 0);
+        Assert.Equal("+" + GameUtils.transResourceToString(gain), bubble.mText.text);
+    }
+
+    [Fact]
+    public void MineHotkeyBringsTheCameraBackToTheMine()
+    {
+        Game.Start();
+        WorldSteps.OpenTo(21);
+        WorldSteps.OpenWorker("HOTOG_CEO");
+        Game.Tap(WorldSteps.WorkerCard("HOTOG_CEO").OnClickFocusBtn);
+        Game.Wait(3f);
+        Transform camera = Game.Get<MainCam>().transform;
+        // The far offset: 7 along the mine focus's forward and 8 up.
+        Vector3 mineView = WorldSteps.Field<GameObject>(Game.Get<MineObjectBase>(), "mFocus").transform.position + new Vector3(0f, 8f, 7f);
+        float away = Vector3.Distance(camera.position, mineView);
+
+        Game.Tap(Game.Get<MineHotkey>().OnClickHotkey);
+        Game.Wait(0.5f);
+        float nearer = Vector3.Distance(camera.position, mineView);
+        Game.Wait(4f);
+
+        Assert.True(away > 3f);
+        Assert.True(nearer < away);
+        Assert.True(Vector3.Distance(camera.position, mineView) < 0.05f);
+    }
+
+    [Fact]
+    public void MineOpeningShakesTheCameraThenItRestsAtZero()
+    {
+        Game.Start();
+        Transform camera = Game.Get<ShakeCam>().transform;
+        Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
+        Game.Wait(1.5f);
+        Assert.NotEqual(Vector3.zero, camera.localPosition);
+        Assert.True(camera.localPosition.magnitude <= 0.1f);
+
+        Game.Wait(2f);
+        Assert.Equal(Vector3.zero, camera.localPosition);
     }
 }

@@ -453,7 +453,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Gives every null public or [SerializeField] field of type GameObject or a component type a blank child
-        /// object named after the field (holding that component), as a scene or prefab always provides one.
+        /// object named after the field (holding that component), as a scene or prefab always provides one;
+        /// a null AudioClip field gets a blank clip (missing sound art).
         /// </summary>
         internal static void FillSerializedFields(IEnumerable<Component> components, int depth = 0)
         {
@@ -468,6 +469,8 @@ namespace UnityEngine
                         Type ft = f.FieldType;
                         if (!Cloner.IsSerializedField(f) || ft.IsAbstract || ft.ContainsGenericParameters)
                             continue;
+                        if (ft == typeof(AudioClip) && Object.IsNull((Object)f.GetValue(c)))
+                            f.SetValue(c, new AudioClip { name = f.Name });
                         if (ft != typeof(GameObject) && (!typeof(Component).IsAssignableFrom(ft) || ft == typeof(Component)
                             || ft == typeof(Behaviour) || ft == typeof(MonoBehaviour)))
                             continue;

@@ -1,0 +1,108 @@
+/*
+ * The opening, the building unlocks and the worker and market dialogues: each runs from its request
+ * through the event layer to its done event, whose outcome the player sees.
+ */
+using MiningVillage;
+using UnityEngine;
+using Xunit;
+
+public class ProgressEventTests
+{
+    /// <summary>Taps the dialogue on to its end; the last tap ends it.</summary>
+    private static void TapThroughDialogue(EventEntry eventEntry)
+    {
+        DialogueManager dialogue = Game.Get<DialogueManager>();
+        Assert.True(dialogue.pannelDialogBox.activeSelf);
+        for (int i = 1; i < eventEntry.EventDialogueEntries.Count; i++)
+            Game.Tap(dialogue.OnClickDisplayNextSentence);
+    }
+
+    [Fact]
+    public void ActivatingTheMineRunsTheOpeningOnce()
+    {
+        Game.Start();
+        Assert.Equal(1, Game.Get<EventPlantObjectBase>().transform.childCount);
+        Assert.Equal(1, Game.Get<EventWeedObjectBase>().transform.childCount);
+        Assert.True(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
+
+        Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
+        Assert.Equal(1, PlayerPrefs.GetInt(PreferenceCache.PREFERENCE_KEY_OPENING, 0));
+        Game.Wait(5f);
+        Assert.False(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
+        Assert.True(ProgressSteps.Panels.minePanel.activeSelf);
+
+        Game.Start(keepSave: true);
+        Assert.Equal(0, Game.Get<EventPlantObjectBase>().transform.childCount);
+        Assert.Equal(0, Game.Get<EventWeedObjectBase>().transform.childCount);
+        Assert.False(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
+    }
+
+    [Fact]
+    public void ReachingTheMerchantsPickLevelUnlocksItAndPaysTheEventReward()
+    {
+        Game.Start();
+        ProgressSteps.OpenTo(12); // the merchant opens at pick level 13
+        Assert.True(Game.Get<MerchantHotkey>().mHotkeyDisable.activeSelf);
+        int rewardItems = Game.Player.RewardItemEntry.Count;
+
+        Game.Player.apiInCreageSourceValue(Game.Manager.findMineEntry().PickCost);
+        Game.Manager.findMineEntry().apiUpgradePick();
+        Game.Wait(5f);
+
+        Assert.False(Game.Get<MerchantHotkey>().mHotkeyDisable.activeSelf);
+        Assert.True(ProgressSteps.Panels.merchantPanel.activeSelf);
+        Assert.Equal(rewardItems + 1, Game.Player.RewardItemEntry.Count);
+    }
+
+    [Fact]
+    public void AWorkerDialogueRunsToItsEndAndOpensTheWorker()
+    {
+        Game.Start();
+        ProgressSteps.OpenTo(21); // the man power building opens at pick level 21
+        Game.Tap(Game.Get<ManPowerHotkey>().OnClickHotkey);
+        Game.Wait(0.5f);
+        WorkerContent card = Game.Get<WorkerContent>();
+        Assert.True(ProgressSteps.Active(card, "uiActiveBtn"));
+
+        Game.Tap(card.OnClickActive);
+        TapThroughDialogue(Game.Manager.ListEventEntry.findEventOpenWorkerEntryBySubTrigger(card.ContentType));
+        Assert.Empty(Object.FindObjectsOfType<WorkerObject>());
+        Assert.False(ProgressSteps.Panels.manPowerPanel.activeSelf);
+
+        Game.Tap(Game.Get<DialogueManager>().OnClickDisplayNextSentence);
+        Game.Wait(0.5f);
+        Assert.Equal(card.ContentType, Game.Get<WorkerObject>().ContentType);
+        Assert.True(ProgressSteps.Panels.manPowerPanel.activeSelf);
+    }
+
+    [Fact]
+    public void AMarketDialogueRunsToItsEndAndOpensTheSubMarket()
+    {
+        Game.Start();
+        ProgressSteps.OpenTo(43); // the market opens at pick level 43
+        Game.Tap(Game.Get<MarketHotkey>().OnClickHotkey);
+        Game.Wait(0.5f);
+        MarketContent card = Game.Get<MarketContent>();
+        string worker = Game.Manager.MarketEntry.apiFindSubMarketByType(card.ContentType).workerType;
+        Game.Manager.ManPowerEntry.apiChangeEnableWorkerByType(worker);
+        for (int i = 0; i < 20 && Game.Manager.ManPowerEntry.apiFindWorkerByType(worker).Level < 20; i++) // a sub-market's worker opens it at level 20
+        {
+            Game.Player.apiInCreageSourceValue(1e6f);
+            Game.Manager.ManPowerEntry.apiEnableUpgradeWorkerByType(worker);
+            Game.Manager.ManPowerEntry.apiUpgradeWorkerByType(worker);
+        }
+        Game.Tap(Game.Get<MarketHotkey>().OnClickHotkey);
+        Game.Wait(0.5f);
+        Assert.True(ProgressSteps.Active(card, "uiActiveBtn"));
+        Assert.False(ProgressSteps.Active(card, "uiUpgradeBase"));
+
+        Game.Tap(card.OnClickActive);
+        TapThroughDialogue(Game.Manager.ListEventEntry.findEventOpenSubMarketEntryBySubTrigger(card.ContentType));
+        Assert.False(ProgressSteps.Panels.marketPanel.activeSelf);
+
+        Game.Tap(Game.Get<DialogueManager>().OnClickDisplayNextSentence);
+        Assert.True(ProgressSteps.Panels.marketPanel.activeSelf);
+        Assert.True(ProgressSteps.Active(card, "uiUpgradeBase"));
+        Assert.True(ProgressSteps.Active(card, "uiTaxFeeBase"));
+    }
+}
