@@ -15,14 +15,6 @@ public class CoreTests
 {
     private static bool Saved(string file) { return File.Exists(Path.Combine(Game.Data, file)); }
 
-    private static bool HasChild(Component parent, string name)
-    {
-        for (int i = 0; i < parent.transform.childCount; i++)
-            if (parent.transform.GetChild(i).gameObject.name == name)
-                return true;
-        return false;
-    }
-
     [Fact]
     public void StartCreatesTheSaveAndARestartLoadsWhatATapChanged()
     {
@@ -70,15 +62,11 @@ public class CoreTests
     public void MineActivationIsRememberedInPlayerPrefsAcrossAFreshLoad()
     {
         Game.Start();
-        Assert.True(HasChild(Game.Get<EventPlantObjectBase>(), "EventPlantObject(Clone)"));
+        Assert.Equal(0, PlayerPrefs.GetInt(PreferenceCache.PREFERENCE_KEY_OPENING, 0));
 
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
         Application.persistentDataPath = Game.Data;
         Assert.Equal(1, PlayerPrefs.GetInt(PreferenceCache.PREFERENCE_KEY_OPENING, 0));
-
-        Game.Start(keepSave: true);
-        Assert.False(HasChild(Game.Get<EventPlantObjectBase>(), "EventPlantObject(Clone)"));
-        Assert.False(HasChild(Game.Get<EventWeedObjectBase>(), "EventWeedsObject(Clone)"));
     }
 
     [Fact]

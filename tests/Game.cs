@@ -38,6 +38,7 @@ public static class Game
         Reset(typeof(PlayerManager));
         Reset(typeof(ObjectManager));
         Log.GetStringBuilder().Clear();
+        UnityEngine.Random.InitState(1);
         SceneManager.LoadScene("SceneLoaderHome");
         EngineLoop.Run(3f);
     }

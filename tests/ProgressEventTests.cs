@@ -26,7 +26,6 @@ public class ProgressEventTests
         Assert.True(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
 
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
-        Assert.Equal(1, PlayerPrefs.GetInt(PreferenceCache.PREFERENCE_KEY_OPENING, 0));
         Game.Wait(5f);
         Assert.False(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
         Assert.True(ProgressSteps.Panels.minePanel.activeSelf);
