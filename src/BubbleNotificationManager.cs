@@ -56,10 +56,19 @@ public class BubbleNotificationManager : MonoBehaviour
 
     private void ShowBubble(SOURCE_CHANGE_STATE state, string amount, BUBBLE_NOTIFICATION_TYPE bubbleType)
     {
-        GameObject bubble = UnityUtils.FindObjectAtDisable(gameObject);
+        ShowBubble(gameObject, ConstantPrefab.BUBBLE_NOTIFICATION, state, amount, bubbleType, BUBBLE_START_POSITION, BUBBLE_END_POSITION);
+    }
+
+    /// <summary>
+    /// Shows a bubble under parent: a hidden child bubble is reused, else one is created from prefabPath.
+    /// </summary>
+    public static void ShowBubble(GameObject parent, string prefabPath, SOURCE_CHANGE_STATE state, string amount,
+        BUBBLE_NOTIFICATION_TYPE bubbleType, Vector3 startPosition, Vector3 endPosition)
+    {
+        GameObject bubble = UnityUtils.FindObjectAtDisable(parent);
         if (null == bubble)
         {
-            bubble = UnityUtils.CreateObject(ConstantPrefab.BUBBLE_NOTIFICATION, gameObject);
+            bubble = UnityUtils.CreateObject(prefabPath, parent);
         }
         if (null == bubble)
         {
@@ -76,6 +85,6 @@ public class BubbleNotificationManager : MonoBehaviour
 
         bubble.SetActive(true);
         bubble.transform.localScale = UnityUtils.ONE_SCALE;
-        bubbleScript.RefreshObject(state, amount, bubbleType, BUBBLE_START_POSITION, BUBBLE_END_POSITION);
+        bubbleScript.RefreshObject(state, amount, bubbleType, startPosition, endPosition);
     }
 }

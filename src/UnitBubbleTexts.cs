@@ -13,27 +13,7 @@ public class UnitBubbleTexts : MonoBehaviour
 
     public void insertBubbleText(SOURCE_CHANGE_STATE state, float amount)
     {
-        GameObject bubble = UnityUtils.FindObjectAtDisable(gameObject);
-        if (null == bubble)
-        {
-            bubble = UnityUtils.CreateObject(ConstantPrefab.BUBBLE_TEXT, gameObject);
-        }
-        if (null == bubble)
-        {
-            AppLogger.getDefault().error("UnitBubbleTexts insertBubbleText failed create bubble");
-            return;
-        }
-
-        BubbleNotification bubbleScript = bubble.GetComponent<BubbleNotification>();
-        if (null == bubbleScript)
-        {
-            AppLogger.getDefault().error("UnitBubbleTexts insertBubbleText failed get script");
-            return;
-        }
-
-        bubble.SetActive(true);
-        bubble.transform.localScale = UnityUtils.ONE_SCALE;
-        bubbleScript.RefreshObject(state, GameUtils.transResourceToString(amount), BUBBLE_NOTIFICATION_TYPE.HEALTH,
-            BUBBLE_START_POSITION, BUBBLE_END_POSITION);
+        BubbleNotificationManager.ShowBubble(gameObject, ConstantPrefab.BUBBLE_TEXT, state, GameUtils.transResourceToString(amount),
+            BUBBLE_NOTIFICATION_TYPE.HEALTH, BUBBLE_START_POSITION, BUBBLE_END_POSITION);
     }
 }

@@ -49,8 +49,7 @@ public class WarehouseScrollController : ScrollController {
 
     void BindContents()
     {
-        var index = 0;
-        InitWarehouseContent(PlayerManager.Instance.WareHouseEntry, CreateContentWidth(ConstantPrefab.WAREHOUSE_CONTANT, index++));
+        InitWarehouseContent(PlayerManager.Instance.WareHouseEntry, CreateContentWidth(ConstantPrefab.WAREHOUSE_CONTANT, 0));
     }
 
     void InitWarehouseContent(WareHouseEntry entry, GameObject content)

@@ -23,9 +23,9 @@ public class ProgressBattleTests
     private static BattleObjectCanvas WaitForLoss()
     {
         BattleObjectCanvas canvas = Game.Get<BattleObjectCanvas>();
-        for (int i = 0; i < 100 && !ProgressSteps.Active(canvas, "mCollectBtn"); i++)
+        for (int i = 0; i < 100 && !WorldSteps.Active(canvas, "mCollectBtn"); i++)
             Game.Wait(5f);
-        Assert.True(ProgressSteps.Active(canvas, "mCollectBtn"));
+        Assert.True(WorldSteps.Active(canvas, "mCollectBtn"));
         return canvas;
     }
 
@@ -33,7 +33,7 @@ public class ProgressBattleTests
     public void UnitUpgradesSpendJewelryAndAreRefusedWithoutIt()
     {
         Game.Start();
-        ProgressSteps.OpenTo(3); // the first ally hatches at pick level 3
+        WorldSteps.OpenTo(3); // the first ally hatches at pick level 3
         UnitContent card = ShowUnits();
         UnitEntry ally = Ally(card);
 
@@ -50,39 +50,39 @@ public class ProgressBattleTests
         Game.Tap(card.OnUnitAttackUpgradeBtn);
         Assert.Equal(3, ally.attackLevel);
         Assert.Equal(100 - 45 - 5 - 6, Game.Player.getCountOfJewelry()); // seed 5, then 5 + its increase 1
-        Assert.Equal(LanguageManager.getDefault().GetTextForCommon(LanguageBase.KEY_LANGUAGE_LEVEL) + "3", ProgressSteps.Text(card, "uiUnitAttackLevelText"));
+        Assert.Equal(LanguageManager.getDefault().GetTextForCommon(LanguageBase.KEY_LANGUAGE_LEVEL) + "3", WorldSteps.Text(card, "uiUnitAttackLevelText"));
     }
 
     [Fact]
     public void AStoryEventOfAHealthLevelReachesItsDoneEvent()
     {
         Game.Start();
-        ProgressSteps.OpenTo(3);
+        WorldSteps.OpenTo(3);
         UnitContent card = ShowUnits();
         Game.Player.apiIncreageJewelryCount(100);
         for (int i = 1; i < 4; i++)
             Game.Tap(card.OnUnitHealthUpgradeBtn);
 
         card.OnUnitHealthUpgradeBtn(); // health level 5 starts the first story of the hatchling
-        Assert.False(ProgressSteps.Panels.unitPanel.activeSelf);
+        Assert.False(WorldSteps.Panels.unitPanel.activeSelf);
         Game.Wait(0.05f);
-        Assert.True(ProgressSteps.Panels.unitPanel.activeSelf);
+        Assert.True(WorldSteps.Panels.unitPanel.activeSelf);
     }
 
     [Fact]
     public void AlliesAndEnemiesFightAndAWonStageMovesToTheNextStage()
     {
         Game.Start();
-        ProgressSteps.OpenTo(73); // the enemies come at pick level 73
+        WorldSteps.OpenTo(73); // the enemies come at pick level 73
         BattleObjectCanvas canvas = Game.Get<BattleObjectCanvas>();
-        Assert.Equal("1-1", ProgressSteps.Text(canvas, "mStageText"));
+        Assert.Equal("1-1", WorldSteps.Text(canvas, "mStageText"));
         float zircon = Game.Player.TotalSourceCount;
 
         Game.Wait(20f);
 
         Assert.Equal(1, Game.Manager.BattleEntry.Chapter);
         Assert.True(Game.Manager.BattleEntry.Stage > 1);
-        Assert.Equal("1-" + Game.Manager.BattleEntry.Stage, ProgressSteps.Text(canvas, "mStageText"));
+        Assert.Equal("1-" + Game.Manager.BattleEntry.Stage, WorldSteps.Text(canvas, "mStageText"));
         Assert.True(Game.Player.TotalSourceCount > zircon);
     }
 
@@ -90,7 +90,7 @@ public class ProgressBattleTests
     public void RegenerationAfterALossCostsARewardItemAndRestartsTheBattle()
     {
         Game.Start();
-        ProgressSteps.OpenTo(73);
+        WorldSteps.OpenTo(73);
         BattleObjectCanvas canvas = WaitForLoss();
         UnitEntry ally = Game.Manager.BattleEntry.apiFindAllyByStory();
         int rewardItems = Game.Player.RewardItemEntry.Count;
@@ -98,14 +98,14 @@ public class ProgressBattleTests
 
         Game.Tap(canvas.OnClickRegenerationBtn);
         Assert.Equal(0f, ally.health);
-        Assert.True(ProgressSteps.Active(canvas, "mCollectBtn"));
+        Assert.True(WorldSteps.Active(canvas, "mCollectBtn"));
 
         Game.Player.apiIncreageRewardItem(1);
         Game.Tap(canvas.OnClickRegenerationBtn);
         Assert.Equal(0, Game.Player.RewardItemEntry.Count);
         Assert.Equal(ally.apiHealthMax(), ally.health);
-        Assert.Equal("1-1", ProgressSteps.Text(canvas, "mStageText"));
-        Assert.False(ProgressSteps.Active(canvas, "mCollectBtn"));
+        Assert.Equal("1-1", WorldSteps.Text(canvas, "mStageText"));
+        Assert.False(WorldSteps.Active(canvas, "mCollectBtn"));
         Game.Wait(20f);
         Assert.True(Game.Manager.BattleEntry.Stage > 1);
     }

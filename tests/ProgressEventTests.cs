@@ -28,7 +28,7 @@ public class ProgressEventTests
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
         Game.Wait(5f);
         Assert.False(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
-        Assert.True(ProgressSteps.Panels.minePanel.activeSelf);
+        Assert.True(WorldSteps.Panels.minePanel.activeSelf);
 
         Game.Start(keepSave: true);
         Assert.Equal(0, Game.Get<EventPlantObjectBase>().transform.childCount);
@@ -40,7 +40,7 @@ public class ProgressEventTests
     public void ReachingTheMerchantsPickLevelUnlocksItAndPaysTheEventReward()
     {
         Game.Start();
-        ProgressSteps.OpenTo(12); // the merchant opens at pick level 13
+        WorldSteps.OpenTo(12); // the merchant opens at pick level 13
         Assert.True(Game.Get<MerchantHotkey>().mHotkeyDisable.activeSelf);
         int rewardItems = Game.Player.RewardItemEntry.Count;
 
@@ -49,7 +49,7 @@ public class ProgressEventTests
         Game.Wait(5f);
 
         Assert.False(Game.Get<MerchantHotkey>().mHotkeyDisable.activeSelf);
-        Assert.True(ProgressSteps.Panels.merchantPanel.activeSelf);
+        Assert.True(WorldSteps.Panels.merchantPanel.activeSelf);
         Assert.Equal(rewardItems + 1, Game.Player.RewardItemEntry.Count);
     }
 
@@ -57,28 +57,28 @@ public class ProgressEventTests
     public void AWorkerDialogueRunsToItsEndAndOpensTheWorker()
     {
         Game.Start();
-        ProgressSteps.OpenTo(21); // the man power building opens at pick level 21
+        WorldSteps.OpenTo(21); // the man power building opens at pick level 21
         Game.Tap(Game.Get<ManPowerHotkey>().OnClickHotkey);
         Game.Wait(0.5f);
         WorkerContent card = Game.Get<WorkerContent>();
-        Assert.True(ProgressSteps.Active(card, "uiActiveBtn"));
+        Assert.True(WorldSteps.Active(card, "uiActiveBtn"));
 
         Game.Tap(card.OnClickActive);
         TapThroughDialogue(Game.Manager.ListEventEntry.findEventOpenWorkerEntryBySubTrigger(card.ContentType));
         Assert.Empty(Object.FindObjectsOfType<WorkerObject>());
-        Assert.False(ProgressSteps.Panels.manPowerPanel.activeSelf);
+        Assert.False(WorldSteps.Panels.manPowerPanel.activeSelf);
 
         Game.Tap(Game.Get<DialogueManager>().OnClickDisplayNextSentence);
         Game.Wait(0.5f);
         Assert.Equal(card.ContentType, Game.Get<WorkerObject>().ContentType);
-        Assert.True(ProgressSteps.Panels.manPowerPanel.activeSelf);
+        Assert.True(WorldSteps.Panels.manPowerPanel.activeSelf);
     }
 
     [Fact]
     public void AMarketDialogueRunsToItsEndAndOpensTheSubMarket()
     {
         Game.Start();
-        ProgressSteps.OpenTo(43); // the market opens at pick level 43
+        WorldSteps.OpenTo(43); // the market opens at pick level 43
         Game.Tap(Game.Get<MarketHotkey>().OnClickHotkey);
         Game.Wait(0.5f);
         MarketContent card = Game.Get<MarketContent>();
@@ -92,16 +92,16 @@ public class ProgressEventTests
         }
         Game.Tap(Game.Get<MarketHotkey>().OnClickHotkey);
         Game.Wait(0.5f);
-        Assert.True(ProgressSteps.Active(card, "uiActiveBtn"));
-        Assert.False(ProgressSteps.Active(card, "uiUpgradeBase"));
+        Assert.True(WorldSteps.Active(card, "uiActiveBtn"));
+        Assert.False(WorldSteps.Active(card, "uiUpgradeBase"));
 
         Game.Tap(card.OnClickActive);
         TapThroughDialogue(Game.Manager.ListEventEntry.findEventOpenSubMarketEntryBySubTrigger(card.ContentType));
-        Assert.False(ProgressSteps.Panels.marketPanel.activeSelf);
+        Assert.False(WorldSteps.Panels.marketPanel.activeSelf);
 
         Game.Tap(Game.Get<DialogueManager>().OnClickDisplayNextSentence);
-        Assert.True(ProgressSteps.Panels.marketPanel.activeSelf);
-        Assert.True(ProgressSteps.Active(card, "uiUpgradeBase"));
-        Assert.True(ProgressSteps.Active(card, "uiTaxFeeBase"));
+        Assert.True(WorldSteps.Panels.marketPanel.activeSelf);
+        Assert.True(WorldSteps.Active(card, "uiUpgradeBase"));
+        Assert.True(WorldSteps.Active(card, "uiTaxFeeBase"));
     }
 }

@@ -56,6 +56,13 @@ public static class WorldSteps
         return Field<UnityEngine.UI.Text>(owner, name).text;
     }
 
+    public static bool Active(object owner, string name)
+    {
+        return Field<GameObject>(owner, name).activeSelf;
+    }
+
+    public static HomePanelController Panels { get { return Game.Get<HomePanelController>(); } }
+
     public static List<T> All<T>() where T : Object
     {
         return Object.FindObjectsOfType<T>().ToList();
