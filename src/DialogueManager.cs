@@ -178,7 +178,7 @@ public class DialogueManager : MonoBehaviour
 
     private void DisplayDialogueOwner(EventDialogueEntry sentencesDialogue)
     {
-        this.ownerNameText.text = LanguageManager.getDefault().GetTextForUnit(sentencesDialogue.Name);
+        this.ownerNameText.text = sentencesDialogue.Name;
         this.ownerNameBase.SetActive(true);
         this.supportingNameBase.SetActive(false);
         this.ownerProfileImage.sprite = Resources.Load<Sprite>(sentencesDialogue.ProfileFile);
@@ -190,7 +190,7 @@ public class DialogueManager : MonoBehaviour
 
     private void DisplayDialogueSupporting(EventDialogueEntry sentencesDialogue)
     {
-        this.supportingNameText.text = LanguageManager.getDefault().GetTextForUnit(sentencesDialogue.Name);
+        this.supportingNameText.text = sentencesDialogue.Name;
         this.supportingNameBase.SetActive(true);
         this.ownerNameBase.SetActive(false);
         this.supportingProfileImage.sprite = Resources.Load<Sprite>(sentencesDialogue.ProfileFile);

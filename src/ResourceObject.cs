@@ -1,9 +1,9 @@
 /*
- * Controls one resource pickup. After three seconds it is launched toward Collect with its trail
+ * Controls one resource pickup. Three seconds after InitModel it is launched toward Collect with its trail
  * on. A payout runs 0.1 s after it hits an object tagged BuildingSafe, and also one second after
  * launch. The payout depends on BonusType and posts a bubble notification. Afterwards the trail is
  * turned off, the object is moved to a resting spot and deactivated. Collect must be set within
- * the first three seconds after Start.
+ * the first three seconds after InitModel.
  */
 using System.Collections;
 using UnityEngine;
@@ -66,8 +66,6 @@ public class ResourceObject : MonoBehaviour{
         mTrailRenderer = gameObject.GetComponent<TrailRenderer>();
 
         mRigidbody = gameObject.GetComponent<Rigidbody>();
-        
-        InitModel();
     }
 
 

@@ -64,7 +64,12 @@ public class ProgressEventTests
         Assert.True(WorldSteps.Active(card, "uiActiveBtn"));
 
         Game.Tap(card.OnClickActive);
-        TapThroughDialogue(Game.Manager.ListEventEntry.findEventOpenWorkerEntryBySubTrigger(card.ContentType));
+        EventEntry dialogueEvent = Game.Manager.ListEventEntry.findEventOpenWorkerEntryBySubTrigger(card.ContentType);
+        DialogueManager dialogue = Game.Get<DialogueManager>();
+        string speaker = dialogueEvent.EventDialogueEntries[0].Name;
+        Assert.NotEmpty(speaker);
+        Assert.Equal(speaker, dialogue.ownerNameBase.activeSelf ? dialogue.ownerNameText.text : dialogue.supportingNameText.text);
+        TapThroughDialogue(dialogueEvent);
         Assert.Empty(Object.FindObjectsOfType<WorkerObject>());
         Assert.False(WorldSteps.Panels.manPowerPanel.activeSelf);
 

@@ -278,9 +278,13 @@ public class WorldTests
             bubble = WorldSteps.All<BubbleNotification>().FirstOrDefault(b => b.gameObject.activeInHierarchy);
         }
         Assert.NotNull(bubble);
-        int gain = Game.Player.JewelryEntry.Count - jewelry;
-        Assert.True(gain > 0);
-        Assert.Equal("+" + GameUtils.transResourceToString(gain), bubble.mText.text);
+        Game.Wait(0.5f); // a second payout of the same pickup would land by now
+        // ConstantJewelry is internal to the game.
+        int levelUpGain = (int)typeof(MineEntry).Assembly.GetType("MiningVillage.ConstantJewelry")
+            .GetField("INCREAGE_COUNT_AT_MINE_LEVELUP").GetValue(null);
+        Assert.Equal(jewelry + levelUpGain, Game.Player.JewelryEntry.Count);
+        Assert.Single(WorldSteps.All<BubbleNotification>(), b => b.gameObject.activeInHierarchy);
+        Assert.Equal("+" + GameUtils.transResourceToString(levelUpGain), bubble.mText.text);
     }
 
     [Fact]
