@@ -107,6 +107,9 @@ public static class HomeScene
         Make.Obj("HomeController", null, typeof(HomeController));
         Make.Obj("Music", null, typeof(AudioSource), typeof(HomeMusicEvent));
         Make.Obj("Sound", null, typeof(AudioSource), typeof(SourceSoundEvent));
+        // One blank clip per HOME_SOUND_TYPE, named after it.
+        Make.Set(Make.Obj("Effects", null, typeof(AudioSource), typeof(HomeSoundEvent)).GetComponent<HomeSoundEvent>(), "mAudioClips",
+            Array.ConvertAll((HOME_SOUND_TYPE[])Enum.GetValues(typeof(HOME_SOUND_TYPE)), type => new AudioClip { name = type.ToString() }));
         Make.Obj("Advertise", null, typeof(AdvertiseApplication));
     }
 

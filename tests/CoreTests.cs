@@ -22,8 +22,7 @@ public class CoreTests
         Assert.True(Saved("materialJson.dat"));
         Assert.False(Game.Manager.findMineEntry().Active);
 
-        Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
-        Game.Wait(10);
+        WorldSteps.ActivateMine();
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
         float zircon = Game.Player.TotalSourceCount;
@@ -64,6 +63,7 @@ public class CoreTests
         Game.Start();
         Assert.Equal(0, PlayerPrefs.GetInt(PreferenceCache.PREFERENCE_KEY_OPENING, 0));
 
+        WorldSteps.RunOpening();
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
         Application.persistentDataPath = Game.Data;
         Assert.Equal(1, PlayerPrefs.GetInt(PreferenceCache.PREFERENCE_KEY_OPENING, 0));
@@ -137,8 +137,7 @@ public class CoreTests
     public void DataCacheClearRemovesTheSaveAndResetsPreferences()
     {
         Game.Start();
-        Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
-        Game.Wait(10);
+        WorldSteps.ActivateMine();
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
         Assert.True(Saved("playerJson.dat") && Saved("mineJson.dat"));
 

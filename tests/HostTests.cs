@@ -45,7 +45,7 @@ public class HostTests
         {
             string log;
             string first = Run(data,
-                "tap LoaderHotkey.OnClickHotkey\nwait 3\ntap MineObjectCanvas.OnClickActiveMine\nwait 10\n" +
+                "tap LoaderHotkey.OnClickHotkey\nwait 12\ntap MineObjectCanvas.OnClickActiveMine\nwait 5\n" +
                 "tap MineObjectCanvas.OnClickPickMine\ntap MineObjectCanvas.OnClickPickMine\ntap MineObjectCanvas.OnClickPickMine\n" +
                 "show MineObjectCanvas\nquit\n", out log);
             Assert.DoesNotContain("Exception", log);

@@ -18,22 +18,42 @@ public class ProgressEventTests
     }
 
     [Fact]
-    public void ActivatingTheMineRunsTheOpeningOnce()
+    public void ANewGameRunsTheOpeningToTheMineMarkerAndNotAgainOnceActivated()
     {
         Game.Start();
+        MineObjectCanvas canvas = Game.Get<MineObjectCanvas>();
         Assert.Equal(1, Game.Get<EventPlantObjectBase>().transform.childCount);
         Assert.Equal(1, Game.Get<EventWeedObjectBase>().transform.childCount);
+        Assert.False(WorldSteps.Active(canvas, "mMineReady"));
         Assert.True(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
 
-        Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
-        Game.Wait(5f);
+        WorldSteps.ActivateMine();
+        Game.Wait(1f);
+        Assert.False(WorldSteps.Active(canvas, "mMineReady"));
         Assert.False(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
         Assert.True(WorldSteps.Panels.minePanel.activeSelf);
+        Assert.Equal(0, Game.Get<EventPlantObjectBase>().transform.childCount);
+        Assert.Empty(WorldSteps.All<EventWeedObjectBase>());
 
         Game.Start(keepSave: true);
+        Game.Wait(15f);
         Assert.Equal(0, Game.Get<EventPlantObjectBase>().transform.childCount);
         Assert.Equal(0, Game.Get<EventWeedObjectBase>().transform.childCount);
-        Assert.False(Game.Get<MineHotkey>().mHotkeyDisable.activeSelf);
+        Assert.False(WorldSteps.Active(Game.Get<MineObjectCanvas>(), "mMineReady"));
+    }
+
+    [Fact]
+    public void ReachingTheGoodbyePickLevelSendsKielAway()
+    {
+        Game.Start();
+        WorldSteps.OpenTo(6);
+        Game.Wait(5f);
+        Assert.Single(WorldSteps.All<EventKielObject>());
+
+        Game.Player.apiInCreageSourceValue(WorldSteps.Mine.PickCost);
+        WorldSteps.Mine.apiUpgradePick();
+        Game.Wait(5f);
+        Assert.Empty(WorldSteps.All<EventKielObject>());
     }
 
     [Fact]

@@ -15,17 +15,28 @@ public static class WorldSteps
 
     public static MineEntry Mine { get { return Game.Manager.findMineEntry(); } }
 
-    /// <summary>Opens the mine by its tap and lets its opening run to the end.</summary>
+    /// <summary>Lets a new game's opening story run until the mine shows its activate marker.</summary>
+    public static void RunOpening()
+    {
+        MineObjectCanvas canvas = Game.Get<MineObjectCanvas>();
+        for (int i = 0; i < 200 && !Active(canvas, "mMineReady"); i++)
+            Game.Wait(0.1f);
+        Assert.True(Active(canvas, "mMineReady"));
+    }
+
+    /// <summary>Opens the mine by its marker's tap once the opening has shown it, and lets the mine's opening run to the end.</summary>
     public static void ActivateMine()
     {
+        RunOpening();
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
         Game.Wait(5f);
     }
 
-    /// <summary>Opens the mine, then raises its pick level one paid upgrade at a time, letting each unlock run.</summary>
+    /// <summary>Opens the mine if it is not yet open, then raises its pick level one paid upgrade at a time, letting each unlock run.</summary>
     public static void OpenTo(int pickLevel)
     {
-        ActivateMine();
+        if (!Mine.Active)
+            ActivateMine();
         while (Mine.PickLevel < pickLevel)
         {
             Game.Player.apiInCreageSourceValue(Mine.PickCost);
@@ -153,6 +164,29 @@ public class WorldTests
 
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
         Assert.True(Game.Player.TotalSourceCount > 1f);
+    }
+
+    [Fact]
+    public void EffectsReachTheirPlayerAtTheAudioVolumeKeptAcrossARestart()
+    {
+        Game.Start();
+        WorldSteps.ActivateMine();
+        MiningVillage.MiningVillageBus.OnAdjustSound(SOUND_TYPE.AUDIO.ToString(), 0.25f);
+
+        Game.Start(keepSave: true);
+        AudioSource effects = Game.Get<HomeSoundEvent>().GetComponent<AudioSource>();
+        Assert.Equal(0.25f, effects.volume);
+        Game.Tap(Game.Get<MineHotkey>().OnClickHotkey);
+        Game.Wait(0.3f);
+        Game.Tap(Game.Get<MineContent>().OnClickUpgrade);
+        Assert.Equal("EFFECT_FAIL", effects.lastPlayed.name);
+        Game.Player.apiInCreageSourceValue(Mine.PickCost);
+        Game.Tap(Game.Get<MineContent>().OnClickUpgrade);
+        Assert.Equal("EFFECT_BUTTON", effects.lastPlayed.name);
+
+        // A sound whose caller hands in its own AudioSource plays there.
+        Game.Tap(Game.Get<MineObjectCanvas>().OnClickPickMine);
+        Assert.Equal("MINE_TOUCH", WorldSteps.Field<AudioSource>(Game.Get<MineObject>(), "mAudioSource").lastPlayed.name);
     }
 
     /// <summary>The seven panel hotkeys, each with its tap and the panel that it shows.</summary>
@@ -315,6 +349,7 @@ public class WorldTests
     {
         Game.Start();
         Transform camera = Game.Get<ShakeCam>().transform;
+        WorldSteps.RunOpening();
         Game.Tap(Game.Get<MineObjectCanvas>().OnClickActiveMine);
         Game.Wait(1.5f);
         Assert.NotEqual(Vector3.zero, camera.localPosition);

@@ -100,9 +100,13 @@ namespace UnityEngine
         public float volume = 1f;
         public float spatialBlend;
 
+        /// <summary>Not Unity's: the clip that PlayOneShot was last asked to play, for the host and tests to read.</summary>
+        public AudioClip lastPlayed;
+
         public void Play() { }
         public void Stop() { }
-        public void PlayOneShot(AudioClip clip) { }
+        public void PlayOneShot(AudioClip clip) { lastPlayed = clip; }
+        public void PlayOneShot(AudioClip clip, float volumeScale) { lastPlayed = clip; }
     }
 
     public class Camera : Behaviour
