@@ -57,18 +57,24 @@ public class HomeSoundEvent : BaseSound
     /// </summary>
     private void OnPlaySoundIncludeAudioSourceCallBack(HOME_SOUND_TYPE homeSoundType, AudioSource audioSource)
     {
-        if (null == mAudioClips || (int)homeSoundType >= mAudioClips.Length || null == mAudioClips[(int)homeSoundType])
+        if (null == mAudioClips || (int)homeSoundType >= mAudioClips.Length)
+        {
+            return;
+        }
+
+        AudioClip audioClip = mAudioClips[(int)homeSoundType];
+        if (null == audioClip)
         {
             return;
         }
 
         if (null == audioSource)
         {
-            mAudioSource.PlayOneShot(mAudioClips[(int)homeSoundType]);
+            mAudioSource.PlayOneShot(audioClip);
         }
         else
         {
-            audioSource.PlayOneShot(mAudioClips[(int)homeSoundType], emValue);
+            audioSource.PlayOneShot(audioClip, emValue);
         }
     }
 }//HomeSoundEvent.cs class
