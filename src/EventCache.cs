@@ -77,7 +77,7 @@ public class EventCache
             throw new Exception("illegal argument exception : remove fail");
         }
 
-        mSize--;
+        mSize = map.Count;
 
         return;
     }
@@ -85,6 +85,7 @@ public class EventCache
     public void clear()
     {
         map.Clear();
+        mSize = 0;
         return;
     }
 
