@@ -60,6 +60,9 @@ public class HomeController : MonoBehaviour {
 
 	void Start () {
 		this.playerEntry = PlayerManager.Instance.findPlayerEntry();
+		if (this.playerEntry == null) {
+			return;
+		}
 		this.rewardImteEntry = this.playerEntry.RewardItemEntry;
 		this.playerItemEntry = this.playerEntry.PlayerItemEntry;
 	}
@@ -67,6 +70,10 @@ public class HomeController : MonoBehaviour {
 	void Update () {
 		if (this.playerEntry == null) {
 			this.playerEntry = PlayerManager.Instance.findPlayerEntry();
+			if (this.playerEntry == null) {
+				return;
+			}
+			this.playerItemEntry = this.playerEntry.PlayerItemEntry;
 		}
 		// The reward item entry is re-read every frame so the reference follows whatever
 		// RewardItemEntry the player entry currently holds.
