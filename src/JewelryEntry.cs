@@ -35,7 +35,7 @@ public class JewelryEntry
 
     public int decreageCount( int dec )
     {
-        int realCountDec = MathUtils.DecPossible( dec,
+        int realCountDec = MathUtils.DecPossible( System.Math.Min( dec, this.count ),
             ConstantPlayerSource.JEWELRY_MAX );
 
         this.count = MathUtils.RvsInt( this.count - realCountDec, 0,
