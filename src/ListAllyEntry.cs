@@ -17,6 +17,8 @@ public class ListAllyEntry
     public ListAllyEntry( List<UnitEntry> unitEntries )
     {
         this.unitEntries = unitEntries;
+        this.unitCache = new UnitCache(ConstantAlly.LIST_MAX);
+        this.updateListUnitCache( this );
     }
 
     public void clear()
