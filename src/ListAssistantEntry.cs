@@ -27,6 +27,7 @@ public class ListAssistantEntry
     {
         this.totalAssistantEntries.Clear();
         this.displayAssistantEntries.Clear();
+        this.assistantCache.clear();
     }
 
     public void setDisplayAssistantEntries()
@@ -223,9 +224,12 @@ public class ListAssistantEntry
         AssistantBus.OnResponseForUpdateResultOfAssistant(
             isSuccessForUpgrade, this.DisplayAssistantEntries );
 
-        PlayerBus.OnResponsePlayerSourceChanged(
-            PLAYER_SOURCE_ACQUIRE_TARGET.ASSISTANT,
-            SOURCE_CHANGE_STATE.DECREAGE, nextAssistantCost );
+        if ( isSuccessForUpgrade )
+        {
+            PlayerBus.OnResponsePlayerSourceChanged(
+                PLAYER_SOURCE_ACQUIRE_TARGET.ASSISTANT,
+                SOURCE_CHANGE_STATE.DECREAGE, nextAssistantCost );
+        }
 
         return isSuccessForUpgrade;
     }
