@@ -17,6 +17,8 @@ public class ListEnemyEntry
     public ListEnemyEntry( List<UnitEntry> unitEntries )
     {
         this.unitEntries = unitEntries;
+        this.unitCache = new UnitCache(ConstantEnemy.LIST_MAX);
+        this.updateListUnitCache( this );
     }
 
     public void clear()
