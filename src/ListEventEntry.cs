@@ -41,6 +41,11 @@ public class ListEventEntry
 
         eventDialogueWorkerEntries.Clear();
         eventDialogueMarketEntries.Clear();
+
+        eventDialogueOpenCache.clear();
+        eventDialogueStoryCache.clear();
+        eventDialogueWorkerCache.clear();
+        eventDialogueMarketCache.clear();
     }
 
     private void generateEventCache()
