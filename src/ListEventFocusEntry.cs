@@ -43,8 +43,11 @@ public class ListEventFocusEntry
         EventFocusEntry entry = eventFocusEntries.Find(item => item.FocusType == focusType && item.FocusSubType == focusSubType);
         if (entry == null || entry.FocusTransform == null)
         {
-            entry = new EventFocusEntry(focusType, focusSubType, null);
-            eventFocusEntries.Add(entry);
+            if (entry == null)
+            {
+                entry = new EventFocusEntry(focusType, focusSubType, null);
+                eventFocusEntries.Add(entry);
+            }
             MiningVillage.ObjectBus.OnObjectCollectFocus(entry);
         }
         return entry;
