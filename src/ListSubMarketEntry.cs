@@ -17,10 +17,13 @@ public class ListSubMarketEntry
 	
 	public ListSubMarketEntry (List<SubMarketEntry> subMarketEntries){
 		this.subMarketEntries = subMarketEntries;
+		this.subMarketCache = new SubMarketCache(10);
+		updateListSubMarketCache(this);
 	}
 	
 	public void clear(){
 		subMarketEntries.Clear ();
+		subMarketCache.clear ();
 	}
 
 	public ListSubMarketDao convertListSubMarketDao() {
