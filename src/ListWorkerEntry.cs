@@ -17,10 +17,13 @@ public class ListWorkerEntry
 	
 	public ListWorkerEntry (List<WorkerEntry> workerEntries){
 		this.workerEntries = workerEntries;
+		workerCache = new WorkerCache (30);
+		updateListWorkerCache(this);
 	}
 	
 	public void clear(){
 		workerEntries.Clear ();
+		workerCache.clear ();
 	}
 
 	public string Version
