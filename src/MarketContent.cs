@@ -263,7 +263,7 @@ public class MarketContent : MonoBehaviour
             string collectCountStr = entry.TaxFeeCurrentCount.ToString();
             string collectCountMaxStr = entry.TaxFeeLimitedCount.ToString();
             this.taxFeeAmountRate.text = collectCountStr + "/" + collectCountMaxStr;
-            this.taxFeeAmount.fillAmount = entry.TaxFeeCurrentCount * 0.1f;
+            this.taxFeeAmount.fillAmount = entry.TaxFeeLimitedCount > 0 ? (float)entry.TaxFeeCurrentCount / entry.TaxFeeLimitedCount : 0.0f;
         }
         else
         {
