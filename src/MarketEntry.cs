@@ -166,7 +166,7 @@ public class MarketEntry
 	public IEnumerator GetAllTaxFeeAmountCoroutine() {
 	    var subMarketEntries = listSubMarketEntry.SubMarketEntries;
 	    if (subMarketEntries == null || subMarketEntries.Count <= 0) {
-	        yield return null;
+	        yield break;
         }
 
 	    yield return new WaitForSeconds(0.01f);
