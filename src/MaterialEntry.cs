@@ -29,7 +29,7 @@ public class MaterialEntry
 	}
 
 	public int increageCount() {
-		return count++;
+		return ++count;
 	}
 
 	#region getter and setter
