@@ -42,7 +42,7 @@ public class MathUtils
         if (System.Object.Equals(0, parent)) { return 0; }
 
         int result = 0;
-        result = (int)(MathUtils.Percent(val, parent) * 100);
+        result = Mathf.CeilToInt(100f * val / parent);
 
         result = Mathf.CeilToInt(result);
 
@@ -55,7 +55,7 @@ public class MathUtils
         if (System.Object.Equals(0f, parent)) { return 0; }
 
         int result = 0;
-        result = (int)(MathUtils.Percent(val, parent) * 100);
+        result = Mathf.CeilToInt(RvsFloat(100f * val / parent, 0f, 100f));
 
         result = Mathf.CeilToInt(result);
 

@@ -138,9 +138,9 @@ public class WorldTests
             Game.Tap(canvas.OnClickPickMine);
 
         Assert.Equal(15f * Mine.PickAmount, Game.Player.TotalSourceCount);
-        // 10 picks of 1 fill level 1; level 2 needs 20.5, so the last 5 picks show 24 %.
+        // 10 picks of 1 fill level 1; level 2 needs 20.5, so the last 5 picks show 24.4 % rounded up.
         Assert.Equal("2M", WorldSteps.Text(canvas, "mMineLevelValueText"));
-        Assert.Equal("24%", WorldSteps.Text(canvas, "mMineLevelPercentText"));
+        Assert.Equal("25%", WorldSteps.Text(canvas, "mMineLevelPercentText"));
     }
 
     [Fact]
