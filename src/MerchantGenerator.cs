@@ -12,7 +12,7 @@ public class MerchantGenerator
     {
         bool bNotNew = (merchantDao == null) ? false : true;
         if (bNotNew) {
-            if (GameUtils.checkUpdateCachedFile (merchantDao.Version, ConstantCacheVersion.VERSION_Of_MARKET_CURRENTLY)) {
+            if (GameUtils.checkUpdateCachedFile (merchantDao.Version, ConstantCacheVersion.VERSION_Of_MERCHANT_CURRENTLY)) {
                 return true;
             }
         }
