@@ -154,7 +154,7 @@ public class MerchantObjectBase : MonoBehaviour {
 
     private void CheckingEventOfActive() {
 
-        var eventEntry = PlayerManager.Instance.ListEventEntry.findEventOpenEntryByOpenSubTrigger(EVENT_SUB_TRIGGER.MANPOWER.ToString());
+        var eventEntry = PlayerManager.Instance.ListEventEntry.findEventOpenEntryByOpenSubTrigger(EVENT_SUB_TRIGGER.MERCHANT.ToString());
         if (null == eventEntry) {
             return;
         }
