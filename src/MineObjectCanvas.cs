@@ -347,7 +347,10 @@ public class MineObjectCanvas : MonoBehaviour
         // This method does not redraw the readouts itself. They change in
         // OnResponseForPickWorkingOfMineCallBack when the mine bus reports a pick response.
         MineEntry entry = PlayerManager.Instance.findMineEntry();
-        entry.apiWorkPickByPlayer();
+        if (null != entry)
+        {
+            entry.apiWorkPickByPlayer();
+        }
 
         // Hides the highlight that EventBus_OnRequestEventForHighlight turned on for the mine.
         HighlightImageActive = false;
