@@ -38,6 +38,9 @@ public class MineViewController : MonoBehaviour {
 	void Update () {
 		if (null == mineEntry) {
 			mineEntry = PlayerManager.Instance.findMineEntry ();
+			if (null == mineEntry) {
+				return;
+			}
 		}
 
 		displayPlayerInfo ();
