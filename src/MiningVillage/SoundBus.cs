@@ -13,9 +13,11 @@ namespace MiningVillage
         public static event OnTouchSoundOfSourceDelegate onTouchSoundOfSource;
         public static void OnTouchSoundOfSource(string state)
         {
-            // Unlike the two raisers below, this one has no subscriber check, so it throws
-            // NullReferenceException if nothing has subscribed yet.
-            onTouchSoundOfSource(state);
+            // Like the two raisers below, this one does nothing if nothing has subscribed yet.
+            if (onTouchSoundOfSource != null)
+            {
+                onTouchSoundOfSource(state);
+            }
         }
 
 
