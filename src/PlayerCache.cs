@@ -78,7 +78,7 @@ public class PlayerCache
             throw new Exception("illegal argument exception : remove fail");
         }
 
-        mSize--;
+        mSize = map.Count;
 
         return;
     }
@@ -86,6 +86,7 @@ public class PlayerCache
     public void clear()
     {
         map.Clear();
+        mSize = 0;
         return;
     }
 
