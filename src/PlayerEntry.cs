@@ -122,7 +122,7 @@ public class PlayerEntry
 
     public float apiDeCreageSourceValue(float dec)
     {
-        float adjustDec = MathUtils.DecPossible(dec, ConstantPlayerSource.RESOURCE_MAX);
+        float adjustDec = Mathf.Min(MathUtils.DecPossible(dec, ConstantPlayerSource.RESOURCE_MAX), totalSourceCount);
         totalSourceCount = MathUtils.RvsFloat(totalSourceCount - adjustDec, 0f, ConstantPlayerSource.RESOURCE_MAX);
         notifyDataChanged();
         Player.PlayerBus.OnResponseChangedPlayer(PLAYER_CHANGED_TARGET.RESOURCE, this);

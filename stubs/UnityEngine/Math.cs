@@ -126,6 +126,7 @@ namespace UnityEngine
         public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
         public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
         public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
+        public static float Min(float a, float b) { return a < b ? a : b; }
         internal static float Clamp(float v, float min, float max) { return v < min ? min : (v > max ? max : v); }
         internal static float Clamp01(float v) { return Clamp(v, 0f, 1f); }
     }
