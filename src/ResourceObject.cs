@@ -1,9 +1,9 @@
 /*
  * Controls one resource pickup. Three seconds after InitModel it is launched toward Collect with its trail
- * on. A payout runs 0.1 s after it hits an object tagged BuildingSafe, and also one second after
- * launch. The payout depends on BonusType and posts a bubble notification. Afterwards the trail is
- * turned off, the object is moved to a resting spot and deactivated. Collect must be set within
- * the first three seconds after InitModel.
+ * on. A payout runs once, 0.1 s after it hits an object tagged BuildingSafe or one second after
+ * launch, whichever comes first. The payout depends on BonusType and posts a bubble notification.
+ * Afterwards the trail is turned off, the object is moved to a resting spot and deactivated. Collect
+ * must be set within the first three seconds after InitModel.
  */
 using System.Collections;
 using UnityEngine;
@@ -16,6 +16,7 @@ public class ResourceObject : MonoBehaviour{
     private TrailRenderer mTrailRenderer;
     private GameObject mCollect;
     private RESOURCE_BONUS_TYPE mBonusType;
+    private bool mResourceAdded;
 
     private PlayerManager mPlayerManager;
 
@@ -79,6 +80,7 @@ public class ResourceObject : MonoBehaviour{
 
     public void InitModel(){
 
+        mResourceAdded = false;
         StartCoroutine( CoroutineFire() );
 
     }
@@ -110,6 +112,11 @@ public class ResourceObject : MonoBehaviour{
 
     IEnumerator CoroutineAddResource(float dealy) {
         yield return new WaitForSeconds( dealy );
+
+        if( mResourceAdded ) {
+            yield break;
+        }
+        mResourceAdded = true;
 
         // ZIRCON reports the mine's bonus amount. DIAMOND raises the jewelry count by the level-up
         // amount and reports the count that is returned. Any other type pays nothing but still
