@@ -40,7 +40,7 @@ public class SceneLoaderManager
         while (counter > 0)
         {
             AppLogger.getDefault().info("StartCountdown: " + counter);
-            yield return new WaitForSeconds(0.01f);
+            yield return new WaitForSeconds(1f);
             counter--;
         }
         Scenes.Load(ConstantScenes.SCENE_LOADER_HOME, Scenes.KEY_SCENES_DIRECTION, Scenes.INIT);

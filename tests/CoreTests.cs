@@ -77,11 +77,10 @@ public class CoreTests
         EngineLoop.Frame(0.05f);
 
         Game.Get<LoaderHotkey>().OnClickHotkey();
-        for (int i = 0; i < 5; i++)
-            EngineLoop.Frame(0.005f);
+        Game.Wait(2.9f);
         Assert.Empty(Object.FindObjectsOfType<MineObjectCanvas>());
 
-        Game.Wait(0.1f);
+        Game.Wait(0.2f);
         Assert.Empty(Object.FindObjectsOfType<LoaderHotkey>());
         Assert.Single(Object.FindObjectsOfType<MineObjectCanvas>());
     }

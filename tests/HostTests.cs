@@ -54,7 +54,7 @@ public class HostTests
             float zircon = SavedZircon(data);
             Assert.True(zircon > 0);
 
-            string second = Run(data, "tap LoaderHotkey.OnClickHotkey\nwait 3\nshow MineObjectCanvas\nquit\n", out log);
+            string second = Run(data, "tap LoaderHotkey.OnClickHotkey\nwait 4\nshow MineObjectCanvas\nquit\n", out log);
             Assert.DoesNotContain("Exception", log);
             Assert.Contains(shown, second);
             Assert.Equal(zircon, SavedZircon(data));
