@@ -173,7 +173,8 @@ public class SubMarketEntry
             return this;
         }
         // 보조 시장 업그레이드 비용.
-        playerEntry.apiDeCreageSourceValue(this.costNeed);
+        float costPaid = this.costNeed;
+        playerEntry.apiDeCreageSourceValue(costPaid);
         this.level++;
         this.costNeed = this.getCostNeed();
         this.taxFeeAmountInc = this.getAmountInc();
@@ -184,7 +185,7 @@ public class SubMarketEntry
         Player.PlayerBus.OnResponsePlayerSourceChanged(
         PLAYER_SOURCE_ACQUIRE_TARGET.MARKET,
         SOURCE_CHANGE_STATE.DECREAGE,
-        this.cost);
+        costPaid);
         return this;
     }
     public int Id
