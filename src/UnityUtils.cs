@@ -17,7 +17,8 @@ public class UnityUtils: MonoBehaviour {
             return null;
         }
 
-        GameObject prefabItem = (GameObject)UnityEngine.Object.Instantiate(UnityEngine.Resources.Load(prefabPath));
+        UnityEngine.Object loaded = UnityEngine.Resources.Load(prefabPath);
+        GameObject prefabItem = null == loaded ? null : (GameObject)UnityEngine.Object.Instantiate(loaded);
         if (null == prefabItem)
         {
             AppLogger.getDefault().error("UnityUtils CreateObject failed create object " + prefabPath);
@@ -39,7 +40,8 @@ public class UnityUtils: MonoBehaviour {
             return null;
         }
 
-        GameObject prefabItem = (GameObject)UnityEngine.Object.Instantiate(UnityEngine.Resources.Load(prefabPath));
+        UnityEngine.Object loaded = UnityEngine.Resources.Load(prefabPath);
+        GameObject prefabItem = null == loaded ? null : (GameObject)UnityEngine.Object.Instantiate(loaded);
         if (null == prefabItem)
         {
             AppLogger.getDefault().error("UnityUtils CreateObject failed create object " + prefabPath);
