@@ -77,7 +77,7 @@ public class WareHouseCache
             throw new Exception("illegal argument exception : remove fail");
         }
 
-        mSize--;
+        mSize = map.Count;
 
         return;
     }
@@ -85,6 +85,7 @@ public class WareHouseCache
     public void clear()
     {
         map.Clear();
+        mSize = 0;
         return;
     }
 
