@@ -29,6 +29,7 @@ public class WareHouseEntry
         this.needToUpgradeCost = needToUpgradeCost;
         this.stackedResource = stackedResource;
         this.limitedSpace = limitedSpace;
+        this.wareHouseCache = new WareHouseCache(1);
     }
 
     public WareHouseDao convertDao()
@@ -66,11 +67,11 @@ public class WareHouseEntry
         if (null != entry)
         {
             entry = newData;
-            wareHouseCache.put(MiningVillage.ConstantPlayer.PLAYER_NAME, entry);
+            wareHouseCache.put(MiningVillage.ConstantWareHouse.WAREHOUSE_NAME, entry);
         }
         else
         {
-            wareHouseCache.put(MiningVillage.ConstantPlayer.PLAYER_NAME, newData);
+            wareHouseCache.put(MiningVillage.ConstantWareHouse.WAREHOUSE_NAME, newData);
         }
         this.version = newData.Version;
         this.Level = newData.Level;
@@ -191,7 +192,10 @@ public class WareHouseEntry
         this.Level = this.Level + 1;
         this.cost = this.apiGetUpgradeCost();
         this.space = this.apiGetLimitedSpace();
+        this.limitedSpace = this.space;
+        this.needToUpgradeCost = this.cost;
         Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.WHERE_HOUSE, SOURCE_CHANGE_STATE.DECREAGE, tempCost);
+        this.updateWareHouseCache(this);
         DataCacheMananger.Instance.SaveWareHouseData(this);
         return(this);
     }
