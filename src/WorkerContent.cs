@@ -92,6 +92,7 @@ public class WorkerContent : MonoBehaviour {
 	
 	private PlayerManager mPlayerManager;
 	private PickaxeEntry mPickaxeEntry;
+	private Coroutine mActiveLoopCoroutine;
 	
 
 	#region Encapsulation
@@ -410,9 +411,13 @@ public class WorkerContent : MonoBehaviour {
 	/// Otherwise its tween is stopped along with hiding it.
 	/// </summary>
 	private void DecisionActive (WorkerEntry entry) {
+		if (this.mActiveLoopCoroutine != null) {
+			StopCoroutine(this.mActiveLoopCoroutine);
+			this.mActiveLoopCoroutine = null;
+		}
 		if (PlayerManager.Instance.apiCheckPossibleOpenOfWorker(entry)) {
 			this.uiActiveBtn.SetActive(true);
-			StartCoroutine(UnityUtils.CoroutineItweenSpreadLoop(this.uiActiveBtn, 1.0F));
+			this.mActiveLoopCoroutine = StartCoroutine(UnityUtils.CoroutineItweenSpreadLoop(this.uiActiveBtn, 1.0F));
 		} else {
 			this.uiActiveBtn.SetActive(false);
 			UnityUtils.ItweenStop(this.uiActiveBtn);
