@@ -113,9 +113,10 @@ public class WorkerEntry
             AppLogger.getDefault().info("WorkerEntry > upgradeForType > fail :: cost : " + cost + " , totalPlayerSource : " + totalSource);
             return this;
         }
-        playerEntry.apiDeCreageSourceValue(costNeed);
+        float costPaid = costNeed;
+        playerEntry.apiDeCreageSourceValue(costPaid);
         this.upgradeForWorkerPostProcess();
-        Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.MANPOWER, SOURCE_CHANGE_STATE.DECREAGE, costNeed);
+        Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.MANPOWER, SOURCE_CHANGE_STATE.DECREAGE, costPaid);
         return this;
     }
 
@@ -341,7 +342,7 @@ public class WorkerEntry
         }
         PlayerEntry playerEntry = PlayerManager.Instance.findPlayerEntry();
         float totalSource = playerEntry.TotalSourceCount;
-        if (totalSource > toolCostNeed)
+        if (totalSource >= toolCostNeed)
         {
             this.toolEnableUpgrade = true;
             return (true);
@@ -363,9 +364,10 @@ public class WorkerEntry
             AppLogger.getDefault().info("WorkerEntry > upgradeForWorkerAtTool > fail :: cost : " + cost + " , totalPlayerSource : " + totalSource);
             return this;
         }
-        playerEntry.apiDeCreageSourceValue(toolCostNeed);
+        float toolCostPaid = toolCostNeed;
+        playerEntry.apiDeCreageSourceValue(toolCostPaid);
         this.upgradeForWorkerPostProcessAtTool();
-        Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.MANPOWER, SOURCE_CHANGE_STATE.DECREAGE, toolCostNeed);
+        Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.MANPOWER, SOURCE_CHANGE_STATE.DECREAGE, toolCostPaid);
 
         return this;
     }

@@ -107,9 +107,11 @@ public class WorldWorkerTests
 
         WorldSteps.RaiseWorker(FIRST, 5);
         float cost = worker.toolCostNeed;
+        WorldSteps.SpendAllZircon();
+        Game.Player.apiInCreageSourceValue(cost);
         Game.Tap(card.OnPickaxeUpgradeBtn);
         Assert.Equal(2, worker.ToolLevel);
-        Assert.Equal(zircon - cost, Game.Player.TotalSourceCount);
+        Assert.Equal(0f, Game.Player.TotalSourceCount);
         Assert.EndsWith("2", WorldSteps.Text(card, "uiPickaxeLevelText"));
     }
 
