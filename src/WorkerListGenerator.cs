@@ -73,7 +73,7 @@ public class WorkerListGenerator
             }
         }
 
-        listWorkerDao.Version = MiningVillage.ConstantCacheVersion.VERSION_Of_SUB_MARKET_CURRENTLY;
+        listWorkerDao.Version = MiningVillage.ConstantCacheVersion.VERSION_Of_WORKER_CURRENTLY;
         
         return listWorkerDao;
     }
