@@ -56,7 +56,7 @@ public class WorkerObjectRoot : MonoBehaviour
     /// </summary>
     public void IncreaseBeating()
     {
-        BeatingIncrease++;
+        BeatingIncrease = 1;
     }
 
     /// <summary>

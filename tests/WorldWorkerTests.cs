@@ -144,10 +144,20 @@ public class WorldWorkerTests
         WorldSteps.SpendAllZircon();
         WareHouseEntry wareHouse = Game.Manager.WareHouseEntry;
         WorkerEntry worker = Worker(FIRST);
+        WorkerObjectRoot root = Game.Get<WorkerObjectRoot>();
+        List<int> beats = new List<int>();
 
-        for (int i = 0; i < 300 && wareHouse.StackedResource == 0f; i++)
-            Game.Wait(0.1f);
+        for (int i = 0; i < 600 && wareHouse.StackedResource == 0f; i++)
+        {
+            Game.Wait(0.05f);
+            if (root.BeatingCount > 0 && (beats.Count == 0 || beats[beats.Count - 1] != root.BeatingCount))
+                beats.Add(root.BeatingCount);
+        }
 
+        // Each hit counts one; the count reaches ten before the load is carried (the frame of the
+        // tenth hit may also reset it).
+        Assert.Equal(Enumerable.Range(1, beats.Count), beats);
+        Assert.True(beats.Count >= 9);
         Assert.Equal(worker.apiGetAmountAndItemEffect(), wareHouse.StackedResource, 3);
         Assert.Equal(worker.apiGetPickAndItemEffect(), Game.Player.TotalSourceCount, 3);
         Assert.True(worker.apiGetAmountAndItemEffect() > worker.apiGetPickAndItemEffect());
