@@ -18,9 +18,10 @@ public class WorkerObjects : MonoBehaviour
     private IEnumerator CreateObjects()
     {
         yield return new WaitForSeconds(0.01f);
-        if (null == listWorkerEntry)
+        while (null == listWorkerEntry)
         {
             yield return new WaitForSeconds(1f);
+            listWorkerEntry = PlayerManager.Instance.ManPowerEntry.ListWorkerEntry;
         }
 
         foreach (WorkerEntry entry in listWorkerEntry.WorkerEntries)
