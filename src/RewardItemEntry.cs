@@ -234,7 +234,7 @@ public class RewardItemEntry
     /// <param name="dec">Dec.</param>
     public int decreageCount(int dec)
     {
-        int possibled = MathUtils.DecPossible(dec, MiningVillage.ConstantPlayerSource.REWARDITEM_MAX);
+        int possibled = MathUtils.DecPossible(System.Math.Min(dec, this.count), MiningVillage.ConstantPlayerSource.REWARDITEM_MAX);
         this.count = MathUtils.RvsInt((this.count - possibled), 0, MiningVillage.ConstantPlayerSource.REWARDITEM_MAX);
         return possibled;
     }
