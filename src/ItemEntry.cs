@@ -82,7 +82,7 @@ public class ItemEntry
 
     public int increageCount()
     {
-        return this.count++;
+        return ++this.count;
     }
 
     public float apiGetEffectOfItemPercent()
