@@ -19,6 +19,7 @@ public class ListItemEntry
     public void clear()
     {
         this.itemEntries.Clear();
+        this.itemCache.clear();
     }
 
     public ItemEntry getItemByType( string type )
