@@ -19,6 +19,7 @@ public class ListMaterialEntry
     public void clear()
     {
         this.materialEntries.Clear();
+        this.materialCache.clear();
     }
 
     public MaterialEntry getMaterialByType( string type )
