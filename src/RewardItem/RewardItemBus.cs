@@ -1,7 +1,6 @@
 /*
  * Relays booster and reward-item notifications as static events, each raised by a same-named
- * method. None of these raisers checks for subscribers, so each event needs at least one handler
- * attached before it is raised, or the call throws NullReferenceException.
+ * method. Raising an event with no handler attached does nothing.
  */
 
 namespace RewardItem
@@ -11,19 +10,28 @@ namespace RewardItem
         public static event OnResponseBoosterMining onResponseBoosterMining;
         public static void OnResponseBoosterMining(bool endable, float time, float duration)
         {
-            onResponseBoosterMining(endable, time, duration);
+            if (onResponseBoosterMining != null)
+            {
+                onResponseBoosterMining(endable, time, duration);
+            }
         }
 
         public static event OnResponseBoosterWorker onResponseBoosterWorker;
         public static void OnResponseBoosterWorker(bool endable, float time, float duration)
         {
-            onResponseBoosterWorker(endable, time, duration);
+            if (onResponseBoosterWorker != null)
+            {
+                onResponseBoosterWorker(endable, time, duration);
+            }
         }
 
         public static event OnGetRewardItemDelegate onGetRewardItem;
         public static void OnGetRewardItem()
         {
-            onGetRewardItem.Invoke();
+            if (onGetRewardItem != null)
+            {
+                onGetRewardItem.Invoke();
+            }
         }        
     }
 }
