@@ -1,7 +1,6 @@
 /*
  * Carries home-screen commands: a mine click, a panel switch by HOME_PANEL_CONTROLLER and a list
- * switch by an integer. None of the raisers checks for subscribers, so each one throws
- * NullReferenceException if raised before a handler is attached.
+ * switch by an integer. Raising one before a handler is attached does nothing.
  */
 
 namespace UIHome
@@ -11,19 +10,28 @@ namespace UIHome
         public static event OnClickMineDelegate onClickMineDelegate;
         public static void OnClickMineDelegate()
         {
-            onClickMineDelegate();
+            if (onClickMineDelegate != null)
+            {
+                onClickMineDelegate();
+            }
         }
 
         public static event OnShowHomePanelDelegate onShowHomePanel;
         public static void OnShowHomePanel(HOME_PANEL_CONTROLLER showPanel)
         {
-            onShowHomePanel(showPanel);
+            if (onShowHomePanel != null)
+            {
+                onShowHomePanel(showPanel);
+            }
         }       
         
         public static event OnShowHomeListDelegate onShowHomeList;
         public static void OnShowHomeList(int showList)
         {
-            onShowHomeList(showList);
+            if (onShowHomeList != null)
+            {
+                onShowHomeList(showList);
+            }
         }        
     }
 }
