@@ -195,7 +195,6 @@ public class WareHouseEntry
         this.limitedSpace = this.space;
         this.needToUpgradeCost = this.cost;
         Player.PlayerBus.OnResponsePlayerSourceChanged(PLAYER_SOURCE_ACQUIRE_TARGET.WHERE_HOUSE, SOURCE_CHANGE_STATE.DECREAGE, tempCost);
-        this.updateWareHouseCache(this);
         DataCacheMananger.Instance.SaveWareHouseData(this);
         return(this);
     }
